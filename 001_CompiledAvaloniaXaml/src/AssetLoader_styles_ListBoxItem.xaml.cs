@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml {
             // Deferred template builders use this context to resolve bindings and relative
             // resources, so the URI must name the file the styles came from.
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
-                (object)ListBoxItemBindings.Singleton
+                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/ListBoxItem.xaml");
             // Root and intermediate root are set before any parent is pushed, so the deferred
@@ -161,7 +161,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>Avalonia.Styling.Style</summary>
         public static void PopulateMenuStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Style rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
-                (object)MenuBindings.Singleton
+                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/Menu.xaml");
             sp.RootObject = rootInstance;
@@ -193,7 +193,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>Avalonia.Styling.Styles</summary>
         public static void PopulateMenuItemStyles(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Styles rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
-                (object)MenuItemBindings.Singleton
+                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/MenuItem.xaml");
             sp.RootObject = rootInstance;
@@ -388,7 +388,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>Avalonia.Styling.Style</summary>
         public static void PopulateNativeMenuBarStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Style rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
-                (object)NativeMenuBarBindings.Singleton
+                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/NativeMenuBar.xaml");
             sp.RootObject = rootInstance;

@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml
 		public static void PopulateOverlayPopupHostStyle(System.IServiceProvider serviceProvider, Avalonia.Styling.Style style) {
 			// The avares URI names this document as the base for resolving resources and relative
 			// references made while the style is populated.
-			XamlIlContext.Context<Avalonia.Styling.Style> context = new XamlIlContext.Context<Avalonia.Styling.Style>(serviceProvider, new object[] {OverlayPopupHostXamlScope.Singleton}, "avares://MaterialXamlToolKit.Avalonia/OverlayPopupHost.xaml");
+			XamlIlContext.Context<Avalonia.Styling.Style> context = new XamlIlContext.Context<Avalonia.Styling.Style>(serviceProvider, new object[] {global::XamlIlXmlNamespaceInfoProvider.Singleton}, "avares://MaterialXamlToolKit.Avalonia/OverlayPopupHost.xaml");
 			context.RootObject = style;
 			context.IntermediateRoot = style;
 			// The style stays on the parent stack while its setters are built, so markup
@@ -48,7 +48,7 @@ namespace CompiledAvaloniaXaml
 
 		// Document path: "PopupRoot.xaml"
 		public static void PopulatePopupRootStyle(System.IServiceProvider serviceProvider, Avalonia.Styling.Style style) {
-			XamlIlContext.Context<Avalonia.Styling.Style> context = new XamlIlContext.Context<Avalonia.Styling.Style>(serviceProvider, new object[] {PopupRootXamlScope.Singleton}, "avares://MaterialXamlToolKit.Avalonia/PopupRoot.xaml");
+			XamlIlContext.Context<Avalonia.Styling.Style> context = new XamlIlContext.Context<Avalonia.Styling.Style>(serviceProvider, new object[] {global::XamlIlXmlNamespaceInfoProvider.Singleton}, "avares://MaterialXamlToolKit.Avalonia/PopupRoot.xaml");
 			context.RootObject = style;
 			context.IntermediateRoot = style;
 			context.PushParent(style);
@@ -83,7 +83,7 @@ namespace CompiledAvaloniaXaml
 
 		// Document path: "ProgressBar.xaml"
 		public static void PopulateProgressBarStyles(System.IServiceProvider serviceProvider, Avalonia.Styling.Styles styles) {
-			XamlIlContext.Context<Avalonia.Styling.Styles> context = new XamlIlContext.Context<Avalonia.Styling.Styles>(serviceProvider, new object[] {ProgressBarXamlScope.Singleton}, "avares://MaterialXamlToolKit.Avalonia/ProgressBar.xaml");
+			XamlIlContext.Context<Avalonia.Styling.Styles> context = new XamlIlContext.Context<Avalonia.Styling.Styles>(serviceProvider, new object[] {global::XamlIlXmlNamespaceInfoProvider.Singleton}, "avares://MaterialXamlToolKit.Avalonia/ProgressBar.xaml");
 			context.RootObject = styles;
 			context.IntermediateRoot = styles;
 			context.PushParent(styles);

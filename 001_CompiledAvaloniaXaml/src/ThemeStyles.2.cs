@@ -24,7 +24,7 @@ namespace CompiledAvaloniaXaml
         {
             // The context carries the resources singleton and the avares address of the source
             // file. That address is the base for any relative address resolved while building.
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { ComboBoxResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ComboBox.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ComboBox.xaml");
             // Both the root and the intermediate root point at the caller's instance before
             // anything is pushed, so every lookup during the build starts from it.
             context1.RootObject = rootInstance;
@@ -144,7 +144,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateComboBoxItemStyles(IServiceProvider sp, global::Avalonia.Styling.Styles rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { ComboBoxItemResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ComboBoxItem.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ComboBoxItem.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Styles)rootInstance;
@@ -194,7 +194,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateContentControlStyle(IServiceProvider sp, global::Avalonia.Styling.Style rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { ContentControlResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ContentControl.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ContentControl.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Style)rootInstance;
@@ -221,7 +221,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateContextMenuStyle(IServiceProvider sp, global::Avalonia.Styling.Style rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { ContextMenuResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ContextMenu.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/ContextMenu.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Style)rootInstance;
@@ -296,7 +296,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateDataValidationErrorsStyle(IServiceProvider sp, global::Avalonia.Styling.Style rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { DataValidationErrorsResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/DataValidationErrors.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/DataValidationErrors.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Style)rootInstance;
@@ -362,7 +362,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateDatePickerStyles(IServiceProvider sp, global::Avalonia.Styling.Styles rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { DatePickerResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/DatePicker.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/DatePicker.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Styles)rootInstance;
@@ -510,7 +510,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateEmbeddableControlRootStyle(IServiceProvider sp, global::Avalonia.Styling.Style rootInstance)
         {
-            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { EmbeddableControlRootResources.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/EmbeddableControlRoot.xaml");
+            var context1 = new global::XamlIlContext.Context<global::Avalonia.Styling.Style>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia/EmbeddableControlRoot.xaml");
             context1.RootObject = rootInstance;
             context1.IntermediateRoot = rootInstance;
             var obj1 = (global::Avalonia.Styling.Style)rootInstance;

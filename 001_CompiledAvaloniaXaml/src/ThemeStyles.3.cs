@@ -27,7 +27,7 @@ namespace CompiledAvaloniaXaml
             // The context carries the parent stack that dynamic resource lookups read. Every
             // PushParent below is matched by a PopParent, so the stack is back to the styles root
             // before the name scope is completed.
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { RadioButtonTypeInfo.Singleton }, "avares://MaterialXamlToolKit.Avalonia/RadioButton.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/RadioButton.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -191,7 +191,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateRepeatButtonStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { RepeatButtonTypeInfo.Singleton }, "avares://MaterialXamlToolKit.Avalonia/RepeatButton.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/RepeatButton.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);

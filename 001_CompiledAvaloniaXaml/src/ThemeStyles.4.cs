@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml {
         public static void PopulateSliderStyles(global::System.IServiceProvider isp, global::Avalonia.Styling.Styles styles) {
             // The context carries the service provider, the document scope and the resource URI.
             // Every resource lookup and deferred template built below resolves through it.
-            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::CompiledAvaloniaXaml.ThemeStyles.SliderDocumentScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/Slider.xaml");
+            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/Slider.xaml");
             // Root and intermediate root are the caller's collection, so every style below is
             // appended to it rather than to a new one.
             context.RootObject = styles;
@@ -195,7 +195,7 @@ namespace CompiledAvaloniaXaml {
         /// stack here.
         /// </summary>
         public static void PopulateTabControlStyles(global::System.IServiceProvider isp, global::Avalonia.Styling.Styles styles) {
-            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::CompiledAvaloniaXaml.ThemeStyles.TabControlDocumentScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabControl.xaml");
+            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabControl.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             global::Avalonia.Styling.Styles this_ = styles;
@@ -353,7 +353,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         public static void PopulateTabItemStyles(global::System.IServiceProvider isp, global::Avalonia.Styling.Styles styles) {
-            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::CompiledAvaloniaXaml.ThemeStyles.TabItemDocumentScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabItem.xaml");
+            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabItem.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             global::Avalonia.Styling.Styles this_ = styles;
@@ -470,7 +470,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         public static void PopulateTabStripStyles(global::System.IServiceProvider isp, global::Avalonia.Styling.Styles styles) {
-            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::CompiledAvaloniaXaml.ThemeStyles.TabStripDocumentScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabStrip.xaml");
+            global::XamlIlContext.Context<global::Avalonia.Styling.Styles> context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(isp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabStrip.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             global::Avalonia.Styling.Styles this_ = styles;

@@ -20,7 +20,7 @@ namespace CompiledAvaloniaXaml
         {
             // The context carries the parent stack and the base URI that markup extensions read
             // while their values are provided.
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { TabStripItemXamlScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabStripItem.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TabStripItem.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             // Every PushParent here has a matching PopParent, and this outermost one is popped
@@ -61,7 +61,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateTextBoxStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { TextBoxXamlScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TextBox.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/TextBox.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -122,7 +122,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateToggleButtonStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { ToggleButtonXamlScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/ToggleButton.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/ToggleButton.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -182,7 +182,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateToolTipStyle(IServiceProvider serviceProvider, Style style)
         {
-            var context = new XamlIlContext.Context<Style>(serviceProvider, new object[] { ToolTipXamlScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia/ToolTip.xaml");
+            var context = new XamlIlContext.Context<Style>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia/ToolTip.xaml");
             context.RootObject = style;
             context.IntermediateRoot = style;
             context.PushParent(style);

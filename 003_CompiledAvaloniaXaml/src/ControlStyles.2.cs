@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml {
             // The context carries the service provider, the resource singleton for this sheet and
             // the sheet's base URI. Markup extensions resolve through this context, so it must
             // exist before any setter value is produced.
-            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { ScrollBarResources.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/ScrollBar.xaml");
+            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/ScrollBar.xaml");
             // Both roots point at the caller's Styles, so lookups made during population start
             // from the collection being filled.
             __context.RootObject = _;
@@ -49,7 +49,7 @@ namespace CompiledAvaloniaXaml {
                         // Pops the setter pushed above. The stack must return to the style before
                         // the next setter or style is pushed.
                         __context.PopParent ();
-                        var __value0 = (global::Avalonia.Styling.ISetter)__item0;
+                        var __value0 = (global::Avalonia.Styling.SetterBase)__item0;
                         __parent3.Setters.Add (__value0);
                     }
                     __context.PopParent ();
@@ -77,7 +77,7 @@ namespace CompiledAvaloniaXaml {
                         __parent9.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten1Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value1 = (global::Avalonia.Styling.ISetter)__item2;
+                        var __value1 = (global::Avalonia.Styling.SetterBase)__item2;
                         __parent7.Setters.Add (__value1);
                     }
                     __context.PopParent ();
@@ -108,7 +108,7 @@ namespace CompiledAvaloniaXaml {
                         __context.PopParent ();
                         __parent13.Value = __template;
                         __context.PopParent ();
-                        var __value2 = (global::Avalonia.Styling.ISetter)__item4;
+                        var __value2 = (global::Avalonia.Styling.SetterBase)__item4;
                         __parent11.Setters.Add (__value2);
                     }
                     __context.PopParent ();
@@ -133,7 +133,7 @@ namespace CompiledAvaloniaXaml {
                         __parent17.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten3Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value3 = (global::Avalonia.Styling.ISetter)__item6;
+                        var __value3 = (global::Avalonia.Styling.SetterBase)__item6;
                         __parent15.Setters.Add (__value3);
                     }
                     __context.PopParent ();
@@ -158,7 +158,7 @@ namespace CompiledAvaloniaXaml {
                         __parent21.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten1Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value4 = (global::Avalonia.Styling.ISetter)__item8;
+                        var __value4 = (global::Avalonia.Styling.SetterBase)__item8;
                         __parent19.Setters.Add (__value4);
                     }
                     __context.PopParent ();
@@ -190,7 +190,7 @@ namespace CompiledAvaloniaXaml {
         /// discipline as the ScrollBar method.
         /// </summary>
         public static void PopulateSliderStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles _) {
-            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { SliderResources.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/Slider.xaml");
+            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/Slider.xaml");
             __context.RootObject = _;
             __context.IntermediateRoot = _;
             var __root = _;
@@ -216,7 +216,7 @@ namespace CompiledAvaloniaXaml {
                         __parent5.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten3Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value0 = (global::Avalonia.Styling.ISetter)__item0;
+                        var __value0 = (global::Avalonia.Styling.SetterBase)__item0;
                         __parent3.Setters.Add (__value0);
                     }
                     var __parent6 = __item;
@@ -230,12 +230,12 @@ namespace CompiledAvaloniaXaml {
                         __parent8.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten2Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value1 = (global::Avalonia.Styling.ISetter)__item1;
+                        var __value1 = (global::Avalonia.Styling.SetterBase)__item1;
                         __parent6.Setters.Add (__value1);
                     }
                     // The value is boxed as a double (1.0), the type of StrokeThickness. This is a
                     // plain value, so it needs no context and no push or pop.
-                    var __value2 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter() { Property = @Avalonia.Controls.Shapes.Shape.StrokeThicknessProperty, Value = (object)1.0 };
+                    var __value2 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter() { Property = @Avalonia.Controls.Shapes.Shape.StrokeThicknessProperty, Value = (object)1.0 };
                     __parent3.Setters.Add (__value2);
                     __context.PopParent ();
                     __parent1.Add ((global::Avalonia.Styling.IStyle)__item);
@@ -249,7 +249,7 @@ namespace CompiledAvaloniaXaml {
                     {
                         // "2" parses to a uniform thickness of 2 on the left, top, right and
                         // bottom of the track border.
-                        var __value3 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter() { Property = @Avalonia.Controls.Border.BorderThicknessProperty, Value = (object)global::Avalonia.Thickness.Parse("2")};
+                        var __value3 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter() { Property = @Avalonia.Controls.Border.BorderThicknessProperty, Value = (object)global::Avalonia.Thickness.Parse("2")};
                         __parent10.Setters.Add(__value3);
                         var __item3 = new global::Avalonia.Styling.Setter();
                         var __parent11 = __item3;
@@ -260,7 +260,7 @@ namespace CompiledAvaloniaXaml {
                         __parent12.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"GreyLighten1Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value4 = (global::Avalonia.Styling.ISetter)__item3;
+                        var __value4 = (global::Avalonia.Styling.SetterBase)__item3;
                         __parent10.Setters.Add (__value4);
                     }
                     __context.PopParent ();
@@ -285,7 +285,7 @@ namespace CompiledAvaloniaXaml {
                         __parent16.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten1Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value5 = (global::Avalonia.Styling.ISetter)__item5;
+                        var __value5 = (global::Avalonia.Styling.SetterBase)__item5;
                         __parent14.Setters.Add (__value5);
                     }
                     __context.PopParent ();
@@ -304,7 +304,7 @@ namespace CompiledAvaloniaXaml {
                         __parent19.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
                         __parent19.Value = (global::Avalonia.Media.IBrush)new global::Avalonia.Media.BrushConverter().ConvertFrom(__context,global::System.Globalization.CultureInfo.InvariantCulture,(object)"Red");
                         __context.PopParent ();
-                        var __value6 = (global::Avalonia.Styling.ISetter)__item7;
+                        var __value6 = (global::Avalonia.Styling.SetterBase)__item7;
                         __parent18.Setters.Add (__value6);
                     }
                     __context.PopParent ();
@@ -326,7 +326,7 @@ namespace CompiledAvaloniaXaml {
                         __parent23.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"ThemeForegroundLowBrush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value7 = (global::Avalonia.Styling.ISetter)__item9;
+                        var __value7 = (global::Avalonia.Styling.SetterBase)__item9;
                         __parent21.Setters.Add (__value7);
                     }
                     __context.PopParent ();
@@ -348,7 +348,7 @@ namespace CompiledAvaloniaXaml {
                         __parent27.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten1Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value8 = (global::Avalonia.Styling.ISetter)__item11;
+                        var __value8 = (global::Avalonia.Styling.SetterBase)__item11;
                         __parent25.Setters.Add (__value8);
                     }
                     __context.PopParent ();
@@ -373,7 +373,7 @@ namespace CompiledAvaloniaXaml {
         /// singleton and base URI.
         /// </summary>
         public static void PopulateTabControlStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles _) {
-            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { TabControlResources.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/TabControl.xaml");
+            var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/TabControl.xaml");
             __context.RootObject = _;
             __context.IntermediateRoot = _;
             var __root = _;
@@ -399,7 +399,7 @@ namespace CompiledAvaloniaXaml {
                         __parent5.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension ((object)"DeepPurpleLighten3Brush").ProvideValue(__context);
                         __context.ProvideTargetProperty = null;
                         __context.PopParent ();
-                        var __value0 = (global::Avalonia.Styling.ISetter)__item0;
+                        var __value0 = (global::Avalonia.Styling.SetterBase)__item0;
                         __parent3.Setters.Add (__value0);
                         // "1 1 1 1" is left, top, right and bottom, each set to 1. It is a plain
                         // value, so no target property is set around it.

@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml {
             // references inside these styles resolve against the TabItem theme file. The type
             // provider supplies the type information that markup extensions request through the
             // service provider.
-            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { TabItemTypeProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TabItem.xaml");
+            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TabItem.xaml");
                         ctx.RootObject = obj;
             ctx.IntermediateRoot = obj;
             var __parentStyles = obj;
@@ -184,7 +184,7 @@ namespace CompiledAvaloniaXaml {
             ctx.PopParent();
             // A name scope is attached only when the root is a styled element. In every case the
             // scope is completed afterwards, so no further names can be registered in it.
-            if (__parentStyles is global::Avalonia.StyledElement __styled_elt) {
+            if ((object)__parentStyles is global::Avalonia.StyledElement __styled_elt) {
                     global::Avalonia.Controls.NameScope.SetNameScope(__styled_elt, ctx.AvaloniaNameScope);
                 }
             ctx.AvaloniaNameScope.Complete();
@@ -207,7 +207,7 @@ namespace CompiledAvaloniaXaml {
         /// will not show any of these border colours.
         /// </summary>
         public static void PopulateTextBoxStyles(System.IServiceProvider sp, global::Avalonia.Styling.Styles obj) {
-            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { TextBoxTypeProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TextBox.xaml");
+            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TextBox.xaml");
                         ctx.RootObject = obj;
             ctx.IntermediateRoot = obj;
             var __parentStyles = obj;
@@ -341,7 +341,7 @@ namespace CompiledAvaloniaXaml {
             ctx.PopParent();
             __parent1.Add(__resStyle5);
             ctx.PopParent();
-            if (__parentStyles is global::Avalonia.StyledElement __styled_elt) {
+            if ((object)__parentStyles is global::Avalonia.StyledElement __styled_elt) {
                     global::Avalonia.Controls.NameScope.SetNameScope(__styled_elt, ctx.AvaloniaNameScope);
                 }
             ctx.AvaloniaNameScope.Complete();
@@ -362,7 +362,7 @@ namespace CompiledAvaloniaXaml {
         /// ContentPresenter, while the last style colours the button itself.
         /// </summary>
         public static void PopulateToggleButtonStyles(System.IServiceProvider sp, global::Avalonia.Styling.Styles obj) {
-            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { ToggleButtonTypeProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/ToggleButton.xaml");
+            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/ToggleButton.xaml");
                         ctx.RootObject = obj;
             ctx.IntermediateRoot = obj;
             var __parentStyles = obj;
@@ -463,7 +463,7 @@ namespace CompiledAvaloniaXaml {
             ctx.PopParent();
             __parent1.Add(__resStyle3);
             ctx.PopParent();
-            if (__parentStyles is global::Avalonia.StyledElement __styled_elt) {
+            if ((object)__parentStyles is global::Avalonia.StyledElement __styled_elt) {
                     global::Avalonia.Controls.NameScope.SetNameScope(__styled_elt, ctx.AvaloniaNameScope);
                 }
             ctx.AvaloniaNameScope.Complete();
@@ -485,7 +485,7 @@ namespace CompiledAvaloniaXaml {
         /// part name, or the style matches nothing.
         /// </summary>
         public static void PopulateTreeViewStyles(System.IServiceProvider sp, global::Avalonia.Styling.Styles obj) {
-            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { TreeViewTypeProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TreeView.xaml");
+            var ctx = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, @"avares://MaterialXamlToolKit.Avalonia.DeepPurple/TreeView.xaml");
                         ctx.RootObject = obj;
             ctx.IntermediateRoot = obj;
             var __parentStyles = obj;
@@ -513,7 +513,7 @@ namespace CompiledAvaloniaXaml {
             ctx.PopParent();
             __parent1.Add(__resStyle);
             ctx.PopParent();
-            if (__parentStyles is global::Avalonia.StyledElement __styled_elt) {
+            if ((object)__parentStyles is global::Avalonia.StyledElement __styled_elt) {
                     global::Avalonia.Controls.NameScope.SetNameScope(__styled_elt, ctx.AvaloniaNameScope);
                 }
             ctx.AvaloniaNameScope.Complete();

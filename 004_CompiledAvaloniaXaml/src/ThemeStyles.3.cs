@@ -35,7 +35,7 @@ namespace CompiledAvaloniaXaml
         {
             // Each file gets its own context, scope object and resource URI. Resources and names
             // resolve against this file and not the others.
-            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { ComboBoxItemScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ComboBoxItem.xaml");
+            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ComboBoxItem.xaml");
             styles.RootObject = parent;
             styles.IntermediateRoot = parent;
             // Every PushParent here has a matching PopParent in reverse order. The stack must be
@@ -167,7 +167,7 @@ namespace CompiledAvaloniaXaml
         {
             // This builds the same shape as the ComboBoxItem styles. It adds a hover background
             // for unselected items and has no selected+focus+hover rule of its own.
-            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { ListBoxItemScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ListBoxItem.xaml");
+            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ListBoxItem.xaml");
             styles.RootObject = parent;
             styles.IntermediateRoot = parent;
             styles.PushParent(parent);
@@ -280,7 +280,7 @@ namespace CompiledAvaloniaXaml
         public static void PopulateMenuStyles(IServiceProvider serviceProvider, Styles parent)
         {
             // Only one style is built here, and it holds all three Menu setters.
-            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { MenuScope.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Menu.xaml");
+            var styles = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Menu.xaml");
             styles.RootObject = parent;
             styles.IntermediateRoot = parent;
             styles.PushParent(parent);

@@ -46,7 +46,7 @@ namespace CompiledAvaloniaXaml {
         }
 
         public static void PopulateMenuItemStyles(IServiceProvider prov, Styles ob) {
-            XamlIlContext.Context<Styles> pctx = CreateContext(prov, MenuItemStyles.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/MenuItem.xaml", ob);
+            XamlIlContext.Context<Styles> pctx = CreateContext(prov, global::XamlIlXmlNamespaceInfoProvider.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/MenuItem.xaml", ob);
             // This push is balanced by the final PopParent. The name scope is completed only after
             // every style has been added.
             pctx.PushParent(ob);
@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml {
             return ret;
         }
         public static void PopulateProgressBarStyles(IServiceProvider prov, Styles ob) {
-            XamlIlContext.Context<Styles> pctx = CreateContext(prov, ProgressBarStyles.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ProgressBar.xaml", ob);
+            XamlIlContext.Context<Styles> pctx = CreateContext(prov, global::XamlIlXmlNamespaceInfoProvider.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ProgressBar.xaml", ob);
             pctx.PushParent(ob);
 
             Style progressBar = new Style();
@@ -158,7 +158,7 @@ namespace CompiledAvaloniaXaml {
             return ret;
         }
         public static void PopulateRadioButtonStyles(IServiceProvider prov, Styles ob) {
-            XamlIlContext.Context<Styles> pctx = CreateContext(prov, DefaultXmlNamespaceProvider.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/RadioButton.xaml", ob);
+            XamlIlContext.Context<Styles> pctx = CreateContext(prov, global::XamlIlXmlNamespaceInfoProvider.Singleton, "avares://MaterialXamlToolKit.Avalonia.LightGreen/RadioButton.xaml", ob);
             pctx.PushParent(ob);
 
             Style pointerOverBorder = new Style();

@@ -25,7 +25,7 @@ namespace CompiledAvaloniaXaml
             // The resource provider and the base URI are given to every markup extension resolved
             // through this context. The root is set and pushed before any style, so the parent
             // stack always starts at the collection.
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { ScrollBarResourceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ScrollBar.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ScrollBar.xaml");
             context.RootObject = rootInstance;
             context.IntermediateRoot = rootInstance;
             context.PushParent(rootInstance);
@@ -153,7 +153,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateSliderStyles(IServiceProvider serviceProvider, Styles rootInstance)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { SliderResourceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Slider.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Slider.xaml");
             context.RootObject = rootInstance;
             context.IntermediateRoot = rootInstance;
             context.PushParent(rootInstance);
@@ -293,7 +293,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateTabControlStyles(IServiceProvider serviceProvider, Styles rootInstance)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { EmptyNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/TabControl.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/TabControl.xaml");
             context.RootObject = rootInstance;
             context.IntermediateRoot = rootInstance;
             context.PushParent(rootInstance);

@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml {
             // The URI identifies this style set to the context, and the namespace provider
             // resolves XML prefixes while values are created. Each Populate method passes a
             // different provider, so keep each one paired with its own method.
-            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { LightGreenXmlNamespaceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Button.xaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Button.xaml");
             // The context must see the passed-in collection as its root before any value is
             // provided. Dynamic resource lookups made through the context depend on it.
             context.RootObject = obj;
@@ -111,7 +111,7 @@ namespace CompiledAvaloniaXaml {
 
         public static void PopulateButtonSpinnerStyles(IServiceProvider sp, global::Avalonia.Styling.Styles obj)
         {
-            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { FallbackXmlNamespaceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ButtonSpinner.xaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/ButtonSpinner.xaml");
             context.RootObject = obj;
             context.IntermediateRoot = obj;
             context.PushParent(obj);
@@ -258,7 +258,7 @@ namespace CompiledAvaloniaXaml {
         public static void PopulateCalendarStyles(IServiceProvider sp, global::Avalonia.Styling.Styles obj)
         {
             // Calendar styles resolve prefixes through their own namespace provider and URI.
-            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { NullXmlNamespaceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Calendar.xaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/Calendar.xaml");
             context.RootObject = obj;
             context.IntermediateRoot = obj;
             context.PushParent(obj);
@@ -323,7 +323,7 @@ namespace CompiledAvaloniaXaml {
         public static void PopulateCalendarButtonStyles(IServiceProvider sp, global::Avalonia.Styling.Styles obj)
         {
             // CalendarButton styles use their own namespace provider and URI.
-            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { CalendarButtonXmlNamespaceProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/CalendarButton.xaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.LightGreen/CalendarButton.xaml");
             context.RootObject = obj;
             context.IntermediateRoot = obj;
             context.PushParent(obj);

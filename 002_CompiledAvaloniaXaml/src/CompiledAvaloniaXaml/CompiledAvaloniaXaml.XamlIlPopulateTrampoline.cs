@@ -70,7 +70,7 @@ namespace CompiledAvaloniaXaml
 		/// <summary>
 		/// Setters are added in the order given.
 		/// </summary>
-		private static Style CreateStyle(Selector selector, params ISetter[] setters)
+		private static Style CreateStyle(Selector selector, params SetterBase[] setters)
 		{
 			var style = new Style();
 			style.Selector = selector;

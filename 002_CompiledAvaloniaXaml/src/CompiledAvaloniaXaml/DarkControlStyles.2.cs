@@ -9,7 +9,6 @@ using Avalonia.Styling;
 
 namespace CompiledAvaloniaXaml
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     internal partial class DarkControlStyles
     {
         /// <summary>
@@ -21,7 +20,7 @@ namespace CompiledAvaloniaXaml
         {
             // The avares URI is the base URI for resolving relative references, and the services
             // array is what this context hands to markup extensions as the current provider.
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { RadioButtonServices.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/RadioButton.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/RadioButton.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -125,7 +124,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateSliderStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { SliderServices.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/Slider.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/Slider.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -189,7 +188,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateTabControlStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { TabControlServices.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/TabControl.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/TabControl.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);
@@ -232,7 +231,7 @@ namespace CompiledAvaloniaXaml
 
         public static void PopulateTabItemStyles(IServiceProvider serviceProvider, Styles styles)
         {
-            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { TabItemServices.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/TabItem.xaml");
+            var context = new XamlIlContext.Context<Styles>(serviceProvider, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.Dark/TabItem.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             context.PushParent(styles);

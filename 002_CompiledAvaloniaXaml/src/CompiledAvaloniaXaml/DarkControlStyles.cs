@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml {
             // The resource URI becomes the base location for this context, and the service key
             // object is passed to the context as an extra service it can return to lookups.
             XamlIlContext.Context<Avalonia.Styling.Styles> context = new XamlIlContext.Context<Avalonia.Styling.Styles>(serviceProvider, new object[] {
-                        ((object)(DarkControlStyles.MenuItemServiceKey.Singleton))}, "avares://MaterialXamlToolKit.Avalonia.Dark/MenuItem.xaml");
+                        ((object)(global::XamlIlXmlNamespaceInfoProvider.Singleton))}, "avares://MaterialXamlToolKit.Avalonia.Dark/MenuItem.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             Avalonia.Styling.Styles rootObject = styles;
@@ -39,7 +39,7 @@ namespace CompiledAvaloniaXaml {
             // on the user's locale settings.
             currentSetter.Value = ((Avalonia.Media.IBrush)(new Avalonia.Media.BrushConverter().ConvertFrom(((System.ComponentModel.ITypeDescriptorContext)(context)), System.Globalization.CultureInfo.InvariantCulture, "Transparent")));
             context.PopParent();
-            Avalonia.Styling.ISetter setterToAdd = borderBrushSetter;
+            Avalonia.Styling.SetterBase setterToAdd = borderBrushSetter;
             baseStyleForBorder.Setters.Add(setterToAdd);
             Avalonia.Styling.Style baseStyleForForeground = baseStyle;
             Avalonia.Styling.Setter foregroundSetter = new Avalonia.Styling.Setter();
@@ -272,7 +272,7 @@ namespace CompiledAvaloniaXaml {
         /// </summary>
         public static void PopulateProgressBarStyles(System.IServiceProvider serviceProvider, Avalonia.Styling.Styles styles) {
             XamlIlContext.Context<Avalonia.Styling.Styles> context = new XamlIlContext.Context<Avalonia.Styling.Styles>(serviceProvider, new object[] {
-                        ((object)(DarkControlStyles.ProgressBarServiceKey.Singleton))}, "avares://MaterialXamlToolKit.Avalonia.Dark/ProgressBar.xaml");
+                        ((object)(global::XamlIlXmlNamespaceInfoProvider.Singleton))}, "avares://MaterialXamlToolKit.Avalonia.Dark/ProgressBar.xaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             Avalonia.Styling.Styles rootObject = styles;
@@ -300,7 +300,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = null;
             borderBrushTarget.Value = ((object)(borderBrushBinding));
             context.PopParent();
-            Avalonia.Styling.ISetter setterToAdd = borderBrushSetter;
+            Avalonia.Styling.SetterBase setterToAdd = borderBrushSetter;
             baseStyleForBorder.Setters.Add(setterToAdd);
             Avalonia.Styling.Style baseStyleForForeground = baseStyle;
             Avalonia.Styling.Setter foregroundSetter = new Avalonia.Styling.Setter();
