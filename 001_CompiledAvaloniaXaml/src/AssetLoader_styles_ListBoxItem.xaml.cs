@@ -40,7 +40,7 @@ namespace CompiledAvaloniaXaml {
                                 var __type2 = typeof(global::Avalonia.Styling.Setter);
                                 // "2 1" parses as horizontal then vertical: left and right 2, top
                                 // and bottom 1.
-                                global::Avalonia.Styling.ISetter __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("2 1")};
+                                global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("2 1")};
                                 @__Style_Setters.Add(__item3);
                             }
                             {
@@ -66,7 +66,7 @@ namespace CompiledAvaloniaXaml {
                                     }
                                     sp.PopParent();
                                 }
-                                global::Avalonia.Styling.ISetter __item4 = __newSetter;
+                                global::Avalonia.Styling.SetterBase __item4 = __newSetter;
                                 @__Style_Setters.Add(__item4);
                             }
                         }
@@ -107,7 +107,7 @@ namespace CompiledAvaloniaXaml {
                                     }
                                     sp.PopParent();
                                 }
-                                global::Avalonia.Styling.ISetter __item7 = __newSetter;
+                                global::Avalonia.Styling.SetterBase __item7 = __newSetter;
                                 @__Style_Setters.Add(__item7);
                             }
                             {
@@ -124,14 +124,14 @@ namespace CompiledAvaloniaXaml {
                                     }
                                     sp.PopParent();
                                 }
-                                global::Avalonia.Styling.ISetter __item8 = __newSetter;
+                                global::Avalonia.Styling.SetterBase __item8 = __newSetter;
                                 @__Style_Setters.Add(__item8);
                             }
                             {
                                 var __type8 = typeof(global::Avalonia.Styling.Setter);
                                 // A zero border width, so the transparent border brush draws
                                 // nothing and takes no space.
-                                global::Avalonia.Styling.ISetter __item9 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("0")};
+                                global::Avalonia.Styling.SetterBase __item9 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("0")};
                                 @__Style_Setters.Add(__item9);
                             }
                         }
@@ -178,7 +178,7 @@ namespace CompiledAvaloniaXaml {
                 var __type2 = typeof(global::Avalonia.Styling.Setter);
                 // The Menu template is also deferred. MenuContentBuilder.Build runs per Menu when
                 // the template is applied, not when the style loads.
-                global::Avalonia.Styling.ISetter __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuContentBuilder.Build, (IServiceProvider)sp)}};
+                global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuContentBuilder.Build, (IServiceProvider)sp)}};
                 @__that_Setters.Add(__item3);
             }
             ;
@@ -219,14 +219,14 @@ namespace CompiledAvaloniaXaml {
                                 var __type2 = typeof(global::Avalonia.Styling.Setter);
                                 // A uniform 1 on all four sides. The border brush is not set in
                                 // these styles.
-                                global::Avalonia.Styling.ISetter __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("1")};
+                                global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("1")};
                                 @__Style_Setters.Add(__item3);
                             }
                             {
                                 var __type3 = typeof(global::Avalonia.Styling.Setter);
                                 // "6 0" gives 6 left and right and 0 top and bottom, so item
                                 // height comes only from the template content.
-                                global::Avalonia.Styling.ISetter __item4 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
+                                global::Avalonia.Styling.SetterBase __item4 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
                                 @__Style_Setters.Add(__item4);
                             }
                             {
@@ -247,7 +247,7 @@ namespace CompiledAvaloniaXaml {
                                     }
                                     sp.PopParent();
                                 }
-                                global::Avalonia.Styling.ISetter __item5 = __newSetter;
+                                global::Avalonia.Styling.SetterBase __item5 = __newSetter;
                                 @__Style_Setters.Add(__item5);
                             }
                         }
@@ -290,7 +290,7 @@ namespace CompiledAvaloniaXaml {
                                 }
                                 sp.PopParent();
                             }
-                            global::Avalonia.Styling.ISetter __item8 = __newSetter;
+                            global::Avalonia.Styling.SetterBase __item8 = __newSetter;
                             @__Style_Setters.Add(__item8);
                         }
                         @__parentStyles_Item0.Add(__new);
@@ -316,7 +316,7 @@ namespace CompiledAvaloniaXaml {
                                 var __type10 = typeof(global::Avalonia.Styling.Setter);
                                 // Top-level items repeat the same "6 0" padding, because this
                                 // style also replaces the template.
-                                global::Avalonia.Styling.ISetter __item11 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
+                                global::Avalonia.Styling.SetterBase __item11 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
                                 @__Style_Setters.Add(__item11);
                             }
                             {
@@ -339,7 +339,7 @@ namespace CompiledAvaloniaXaml {
                                     }
                                     sp.PopParent();
                                 }
-                                global::Avalonia.Styling.ISetter __item12 = __newSetter;
+                                global::Avalonia.Styling.SetterBase __item12 = __newSetter;
                                 @__Style_Setters.Add(__item12);
                             }
                         }
@@ -360,7 +360,7 @@ namespace CompiledAvaloniaXaml {
                             var __type14 = typeof(global::Avalonia.Styling.Setter);
                             // Only visibility changes, so the arrow keeps its place in the
                             // template and shows again when the item stops being :empty.
-                            global::Avalonia.Styling.ISetter __item15 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Visual.IsVisibleProperty, Value = false};
+                            global::Avalonia.Styling.SetterBase __item15 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Visual.IsVisibleProperty, Value = false};
                             @__Style_Setters.Add(__item15);
                         }
                     }
@@ -406,7 +406,7 @@ namespace CompiledAvaloniaXaml {
                 // applied.
                 var @__thatStyle_Resources = __thatStyle.Resources;
                 {
-                    (__that.Resources as global::Avalonia.Controls.IResourceDictionary)?.Add((object)"AvaloniaThemesDefaultNativeMenuBarInverseBooleanValueConverter", new global::Avalonia.Themes.Default.InverseBooleanValueConverter() {Default = true});
+                    (__that.Resources as global::Avalonia.Controls.IResourceDictionary)?.Add((object)"AvaloniaThemesDefaultNativeMenuBarInverseBooleanValueConverter", global::Avalonia.Data.Converters.BoolConverters.Not);
                 }
                 var @__thatStyle_Setters = __thatStyle.Setters;
                 {
@@ -429,7 +429,7 @@ namespace CompiledAvaloniaXaml {
                         }
                         sp.PopParent();
                     }
-                    global::Avalonia.Styling.ISetter __item2 = __new;
+                    global::Avalonia.Styling.SetterBase __item2 = __new;
                     @__thatStyle_Setters.Add(__item2);
                 }
                 sp.PopParent();

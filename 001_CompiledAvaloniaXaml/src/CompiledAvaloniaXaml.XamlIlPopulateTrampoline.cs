@@ -29,7 +29,7 @@ namespace CompiledAvaloniaXaml
 			// The template content is a factory, not a built tree. Each control that applies the
 			// template gets its own visual tree from OverlayPopupHostTemplate.Build, which runs
 			// with this context.
-			Avalonia.Styling.ISetter templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
+			Avalonia.Styling.SetterBase templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
 				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(OverlayPopupHostTemplate.Build, (System.IServiceProvider)context)}
 			};
 			style.Setters.Add(templateSetter);
@@ -67,7 +67,7 @@ namespace CompiledAvaloniaXaml
 			backgroundSetter.Value = backgroundBinding;
 			context.PopParent();
 			style.Setters.Add(backgroundSetter);
-			Avalonia.Styling.ISetter templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
+			Avalonia.Styling.SetterBase templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
 				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(PopupRootTemplate.Build, (System.IServiceProvider)context)}
 			};
 			style.Setters.Add(templateSetter);
@@ -91,7 +91,7 @@ namespace CompiledAvaloniaXaml
 			// Styles are added in this order, and later styles in the same collection win when
 			// they set the same property with equal specificity.
 			Avalonia.Styling.Style progressBarStyle = new Avalonia.Styling.Style{Selector = Avalonia.Styling.Selectors.OfType(null, typeof(Avalonia.Controls.ProgressBar))};
-			Avalonia.Styling.ISetter setter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
+			Avalonia.Styling.SetterBase setter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
 				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(ProgressBarTemplate.Build, (System.IServiceProvider)context)}
 			};
 			progressBarStyle.Setters.Add(setter);
@@ -171,10 +171,9 @@ namespace CompiledAvaloniaXaml
 			Avalonia.Styling.Setter horizontalStartSetter = new Avalonia.Styling.Setter();
 			context.PushParent(horizontalStartSetter);
 			horizontalStartSetter.Property = Avalonia.Media.TranslateTransform.XProperty;
-			// The offsets come from the ProgressBar that owns the template, not from the Border's
-			// DataContext, so the control itself must supply IndeterminateStartingOffset and
-			// IndeterminateEndingOffset.
-			Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension horizontalStartBinding = new Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension("IndeterminateStartingOffset");
+			// The offsets come from the TemplateSettings of the ProgressBar that owns the template,
+			// not from the Border's DataContext.
+			Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension horizontalStartBinding = new Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension("TemplateSettings.IndeterminateStartingOffset");
 			context.PushParent(horizontalStartBinding);
 			Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension horizontalStartSource = new Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension(Avalonia.Data.RelativeSourceMode.TemplatedParent);
 			// ProvideTargetProperty is set just before ProvideValue and cleared right after, so
@@ -203,7 +202,7 @@ namespace CompiledAvaloniaXaml
 			Avalonia.Styling.Setter horizontalEndSetter = new Avalonia.Styling.Setter();
 			context.PushParent(horizontalEndSetter);
 			horizontalEndSetter.Property = Avalonia.Media.TranslateTransform.XProperty;
-			Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension horizontalEndBinding = new Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension("IndeterminateEndingOffset");
+			Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension horizontalEndBinding = new Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension("TemplateSettings.IndeterminateEndingOffset");
 			context.PushParent(horizontalEndBinding);
 			Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension horizontalEndSource = new Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension(Avalonia.Data.RelativeSourceMode.TemplatedParent);
 			context.ProvideTargetProperty = "RelativeSource";
@@ -221,6 +220,8 @@ namespace CompiledAvaloniaXaml
 			horizontalAnimation.Children.Add(horizontalEndFrame);
 			context.PopParent();
 			horizontalIndeterminateStyle.Animations.Add(horizontalAnimation);
+			// Avalonia 11 sizes the indicator only while determinate.
+			horizontalIndeterminateStyle.Setters.Add(new Avalonia.Styling.Setter(Avalonia.Layout.Layoutable.MinWidthProperty, new Avalonia.Data.Binding("TemplateSettings.ContainerWidth") { RelativeSource = new Avalonia.Data.RelativeSource(Avalonia.Data.RelativeSourceMode.TemplatedParent) }));
 			context.PopParent();
 			styles.Add((Avalonia.Styling.IStyle)(horizontalIndeterminateStyle));
 
@@ -241,7 +242,7 @@ namespace CompiledAvaloniaXaml
 			// The vertical variant moves along Y instead of X but binds the same two offsets, so
 			// one pair of values serves both orientations.
 			verticalStartSetter.Property = Avalonia.Media.TranslateTransform.YProperty;
-			Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension verticalStartBinding = new Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension("IndeterminateStartingOffset");
+			Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension verticalStartBinding = new Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension("TemplateSettings.IndeterminateStartingOffset");
 			context.PushParent(verticalStartBinding);
 			Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension verticalStartSource = new Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension(Avalonia.Data.RelativeSourceMode.TemplatedParent);
 			context.ProvideTargetProperty = "RelativeSource";
@@ -264,7 +265,7 @@ namespace CompiledAvaloniaXaml
 			Avalonia.Styling.Setter verticalEndSetter = new Avalonia.Styling.Setter();
 			context.PushParent(verticalEndSetter);
 			verticalEndSetter.Property = Avalonia.Media.TranslateTransform.YProperty;
-			Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension verticalEndBinding = new Avalonia.Markup.Xaml.MarkupExtensions.BindingExtension("IndeterminateEndingOffset");
+			Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension verticalEndBinding = new Avalonia.Markup.Xaml.MarkupExtensions.ReflectionBindingExtension("TemplateSettings.IndeterminateEndingOffset");
 			context.PushParent(verticalEndBinding);
 			Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension verticalEndSource = new Avalonia.Markup.Xaml.MarkupExtensions.RelativeSourceExtension(Avalonia.Data.RelativeSourceMode.TemplatedParent);
 			context.ProvideTargetProperty = "RelativeSource";
@@ -282,6 +283,7 @@ namespace CompiledAvaloniaXaml
 			verticalAnimation.Children.Add(verticalEndFrame);
 			context.PopParent();
 			verticalIndeterminateStyle.Animations.Add(verticalAnimation);
+			verticalIndeterminateStyle.Setters.Add(new Avalonia.Styling.Setter(Avalonia.Layout.Layoutable.MinHeightProperty, new Avalonia.Data.Binding("TemplateSettings.ContainerWidth") { RelativeSource = new Avalonia.Data.RelativeSource(Avalonia.Data.RelativeSourceMode.TemplatedParent) }));
 			context.PopParent();
 			styles.Add((Avalonia.Styling.IStyle)(verticalIndeterminateStyle));
 			// This pop matches the push of the root collection. Every PushParent in this method

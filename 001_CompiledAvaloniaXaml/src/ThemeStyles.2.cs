@@ -65,7 +65,7 @@ namespace CompiledAvaloniaXaml
                         obj9.Value = prop3;
                         context1.PopParent();
                     }
-                    var prop4 = (global::Avalonia.Styling.ISetter)obj7;
+                    var prop4 = (global::Avalonia.Styling.SetterBase)obj7;
                     // Each setter is added only after its Property and Value are both assigned.
                     obj6.Setters.Add(prop4);
                     var obj10 = (global::Avalonia.Styling.Style)obj5;
@@ -82,9 +82,9 @@ namespace CompiledAvaloniaXaml
                         obj13.Value = prop6;
                         context1.PopParent();
                     }
-                    var prop7 = (global::Avalonia.Styling.ISetter)obj11;
+                    var prop7 = (global::Avalonia.Styling.SetterBase)obj11;
                     obj10.Setters.Add(prop7);
-                    var prop8 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var prop8 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse((@"4"))};
                     var obj14 = (global::Avalonia.Styling.Style)obj5;
                     obj14.Setters.Add(prop8);
@@ -111,7 +111,7 @@ namespace CompiledAvaloniaXaml
                         obj18.Value = obj19;
                         context1.PopParent();
                     }
-                    var prop10 = (global::Avalonia.Styling.ISetter)obj16;
+                    var prop10 = (global::Avalonia.Styling.SetterBase)obj16;
                     obj15.Setters.Add(prop10);
                     context1.PopParent();
                 }
@@ -122,7 +122,7 @@ namespace CompiledAvaloniaXaml
             }
             // The name scope is attached only when the root is a StyledElement. When the cast
             // yields null this step is skipped, but the scope is still completed below.
-            var elem1 = obj1 as global::Avalonia.StyledElement;
+            var elem1 = (object)obj1 as global::Avalonia.StyledElement;
             if (elem1 != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(elem1, context1.AvaloniaNameScope);
@@ -155,18 +155,18 @@ namespace CompiledAvaloniaXaml
                     {Selector = global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.ComboBoxItem))};
                 {
                     var obj5 = (global::Avalonia.Styling.Style)obj4;
-                    var prop1 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var prop1 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse((@"2"))};
                     obj5.Setters.Add(prop1);
                     var obj6 = (global::Avalonia.Styling.Style)obj4;
-                    var prop2 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var prop2 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Layout.Layoutable.HorizontalAlignmentProperty, Value = global::Avalonia.Layout.HorizontalAlignment.Stretch};
                     obj6.Setters.Add(prop2);
                     var obj7 = (global::Avalonia.Styling.Style)obj4;
-                    var prop3 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var prop3 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.ContentControl.HorizontalContentAlignmentProperty, Value = global::Avalonia.Layout.HorizontalAlignment.Left};
                     obj7.Setters.Add(prop3);
-                    var obj8 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var obj8 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
                     {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ComboBoxItemTemplateBuilder.Build), context1)}};
                     var obj9 = (global::Avalonia.Styling.Style)obj4;
@@ -175,7 +175,7 @@ namespace CompiledAvaloniaXaml
                 var obj10 = (global::Avalonia.Styling.IStyle)obj4;
                 obj3.Add(obj10);
             }
-            var elem1 = obj1 as global::Avalonia.StyledElement;
+            var elem1 = (object)obj1 as global::Avalonia.StyledElement;
             if (elem1 != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(elem1, context1.AvaloniaNameScope);
@@ -203,7 +203,7 @@ namespace CompiledAvaloniaXaml
                 // as ComboBoxItem, do not pick up this template through this style.
                 var prop1 = global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.ContentControl));
                 obj1.Selector = prop1;
-                var prop2 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop2 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
                 {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContentControlTemplateBuilder.Build), context1)}};
                 obj1.Setters.Add(prop2);
@@ -244,13 +244,13 @@ namespace CompiledAvaloniaXaml
                     obj6.Value = prop3;
                     context1.PopParent();
                 }
-                var prop4 = (global::Avalonia.Styling.ISetter)obj4;
+                var prop4 = (global::Avalonia.Styling.SetterBase)obj4;
                 obj3.Setters.Add(prop4);
                 var obj7 = (global::Avalonia.Styling.Style)obj2;
-                var prop5 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop5 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse((@"1"))};
                 obj7.Setters.Add(prop5);
-                var prop6 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop6 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse((@"4,2"))};
                 obj7.Setters.Add(prop6);
                 var obj8 = (global::Avalonia.Styling.Style)obj2;
@@ -270,13 +270,13 @@ namespace CompiledAvaloniaXaml
                     obj11.Value = prop8;
                     context1.PopParent();
                 }
-                var prop9 = (global::Avalonia.Styling.ISetter)obj9;
+                var prop9 = (global::Avalonia.Styling.SetterBase)obj9;
                 obj8.Setters.Add(prop9);
-                var prop10 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop10 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.TextBlock.FontWeightProperty, Value = global::Avalonia.Media.FontWeight.Regular};
                 var obj12 = (global::Avalonia.Styling.Style)obj2;
                 obj12.Setters.Add(prop10);
-                var prop11 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop11 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
                 {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContextMenuTemplateBuilder.Build), context1)}};
                 var obj13 = (global::Avalonia.Styling.Style)obj2;
@@ -323,7 +323,7 @@ namespace CompiledAvaloniaXaml
                     obj7.Value = obj8;
                     context1.PopParent();
                 }
-                var prop3 = (global::Avalonia.Styling.ISetter)obj5;
+                var prop3 = (global::Avalonia.Styling.SetterBase)obj5;
                 obj4.Setters.Add(prop3);
                 var obj10 = (global::Avalonia.Styling.Style)obj2;
                 var obj11 = new global::Avalonia.Styling.Setter();
@@ -345,7 +345,7 @@ namespace CompiledAvaloniaXaml
                     obj13.Value = obj14;
                     context1.PopParent();
                 }
-                var prop5 = (global::Avalonia.Styling.ISetter)obj11;
+                var prop5 = (global::Avalonia.Styling.SetterBase)obj11;
                 obj10.Setters.Add(prop5);
                 context1.PopParent();
             }
@@ -375,7 +375,7 @@ namespace CompiledAvaloniaXaml
                 {
                     var obj6 = (global::Avalonia.Styling.Style)obj5;
                     context1.PushParent(obj6);
-                    var prop1 = global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.DatePicker));
+                    var prop1 = global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.CalendarDatePicker));
                     obj6.Selector = prop1;
                     var obj7 = (global::Avalonia.Styling.Style)obj6;
                     var obj8 = new global::Avalonia.Styling.Setter();
@@ -391,7 +391,7 @@ namespace CompiledAvaloniaXaml
                         obj10.Value = prop3;
                         context1.PopParent();
                     }
-                    var prop4 = (global::Avalonia.Styling.ISetter)obj8;
+                    var prop4 = (global::Avalonia.Styling.SetterBase)obj8;
                     obj7.Setters.Add(prop4);
                     var obj11 = (global::Avalonia.Styling.Style)obj6;
                     var obj12 = new global::Avalonia.Styling.Setter();
@@ -407,7 +407,7 @@ namespace CompiledAvaloniaXaml
                         obj14.Value = prop6;
                         context1.PopParent();
                     }
-                    var prop7 = (global::Avalonia.Styling.ISetter)obj12;
+                    var prop7 = (global::Avalonia.Styling.SetterBase)obj12;
                     obj11.Setters.Add(prop7);
                     var obj15 = (global::Avalonia.Styling.Style)obj6;
                     var obj16 = new global::Avalonia.Styling.Setter();
@@ -423,9 +423,9 @@ namespace CompiledAvaloniaXaml
                         obj18.Value = prop9;
                         context1.PopParent();
                     }
-                    var prop10 = (global::Avalonia.Styling.ISetter)obj16;
+                    var prop10 = (global::Avalonia.Styling.SetterBase)obj16;
                     obj15.Setters.Add(prop10);
-                    var prop11 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                    var prop11 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse((@"4"))};
                     var obj19 = (global::Avalonia.Styling.Style)obj6;
                     obj19.Setters.Add(prop11);
@@ -447,7 +447,7 @@ namespace CompiledAvaloniaXaml
                         obj23.Value = obj24;
                         context1.PopParent();
                     }
-                    var prop13 = (global::Avalonia.Styling.ISetter)obj21;
+                    var prop13 = (global::Avalonia.Styling.SetterBase)obj21;
                     obj20.Setters.Add(prop13);
                     context1.PopParent();
                 }
@@ -463,7 +463,7 @@ namespace CompiledAvaloniaXaml
                     // only while the DatePicker has focus. If the template built by
                     // DatePickerTemplateBuilder holds no TextBox with that exact name, this style
                     // matches nothing.
-                    var prop15 = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Class(global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.DatePicker)), @":focus")), typeof(global::Avalonia.Controls.TextBox)), @"PART_TextBox");
+                    var prop15 = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Class(global::Avalonia.Styling.Selectors.OfType(default(global::Avalonia.Styling.Selector), typeof(global::Avalonia.Controls.CalendarDatePicker)), @":focus")), typeof(global::Avalonia.Controls.TextBox)), @"PART_TextBox");
                     obj27.Selector = prop15;
                     var obj28 = (global::Avalonia.Styling.Style)obj27;
                     var obj29 = new global::Avalonia.Styling.Setter();
@@ -481,7 +481,7 @@ namespace CompiledAvaloniaXaml
                         obj31.Value = prop17;
                         context1.PopParent();
                     }
-                    var prop18 = (global::Avalonia.Styling.ISetter)obj29;
+                    var prop18 = (global::Avalonia.Styling.SetterBase)obj29;
                     obj28.Setters.Add(prop18);
                     context1.PopParent();
                 }
@@ -491,7 +491,7 @@ namespace CompiledAvaloniaXaml
                 obj3.Add(prop19);
                 context1.PopParent();
             }
-            var elem1 = obj1 as global::Avalonia.StyledElement;
+            var elem1 = (object)obj1 as global::Avalonia.StyledElement;
             if (elem1 != null)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(elem1, context1.AvaloniaNameScope);
@@ -533,7 +533,7 @@ namespace CompiledAvaloniaXaml
                     obj7.Value = prop3;
                     context1.PopParent();
                 }
-                var prop4 = (global::Avalonia.Styling.ISetter)obj5;
+                var prop4 = (global::Avalonia.Styling.SetterBase)obj5;
                 obj4.Setters.Add(prop4);
                 var obj8 = (global::Avalonia.Styling.Style)obj2;
                 var obj9 = new global::Avalonia.Styling.Setter();
@@ -551,9 +551,9 @@ namespace CompiledAvaloniaXaml
                     obj11.Value = prop6;
                     context1.PopParent();
                 }
-                var prop7 = (global::Avalonia.Styling.ISetter)obj9;
+                var prop7 = (global::Avalonia.Styling.SetterBase)obj9;
                 obj8.Setters.Add(prop7);
-                var prop8 = (global::Avalonia.Styling.ISetter)new global::Avalonia.Styling.Setter()
+                var prop8 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
                 {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(EmbeddableControlRootTemplateBuilder.Build), context1)}};
                 var obj12 = (global::Avalonia.Styling.Style)obj2;

@@ -25,7 +25,7 @@ namespace CompiledAvaloniaXaml {
             };
             global::Avalonia.Styling.Style dn = dm;
             global::Avalonia.Styling.Style dt = dn;
-            global::Avalonia.Styling.ISetter fh = new global::Avalonia.Styling.Setter(){
+            global::Avalonia.Styling.SetterBase fh = new global::Avalonia.Styling.Setter(){
                 Property = global::Avalonia.Layout.Layoutable.MinWidthProperty,
                 Value = 40d,
             };
@@ -210,7 +210,7 @@ namespace CompiledAvaloniaXaml {
             };
             global::Avalonia.Styling.Style dn = dm;
             global::Avalonia.Styling.Style du = dn;
-            global::Avalonia.Styling.ISetter fh = new global::Avalonia.Styling.Setter(){
+            global::Avalonia.Styling.SetterBase fh = new global::Avalonia.Styling.Setter(){
                 Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
                 Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){
                     Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(global::CompiledAvaloniaXaml.ThemeStyles.TabControlTemplateFactory.Build, context),
@@ -383,7 +383,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = null;
             fj.Value = fm;
             context.PopParent();
-            global::Avalonia.Styling.ISetter fn = fh;
+            global::Avalonia.Styling.SetterBase fn = fh;
             dv.Setters.Add(fn);
             global::Avalonia.Styling.Style fo = dn;
             fh = new global::Avalonia.Styling.Setter(){
@@ -482,7 +482,7 @@ namespace CompiledAvaloniaXaml {
             };
             global::Avalonia.Styling.Style dn = dm;
             global::Avalonia.Styling.Style du = dn;
-            global::Avalonia.Styling.ISetter fh = new global::Avalonia.Styling.Setter(){
+            global::Avalonia.Styling.SetterBase fh = new global::Avalonia.Styling.Setter(){
                 Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
                 Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){
                     Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(global::CompiledAvaloniaXaml.ThemeStyles.TabStripTemplateFactory.Build, context),

@@ -218,7 +218,7 @@ namespace CompiledAvaloniaXaml
         private static Setter CreateBindingSetter<TRoot>(XamlIlContext.Context<TRoot> context, AvaloniaProperty property, string path)
             where TRoot : class
         {
-            return CreateProvidedSetter(context, property, provider => new BindingExtension(path).ProvideValue(provider));
+            return CreateProvidedSetter(context, property, provider => new ReflectionBindingExtension(path).ProvideValue(provider));
         }
 
         /// <summary>
