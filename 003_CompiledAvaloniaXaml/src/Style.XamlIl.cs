@@ -50,7 +50,7 @@ namespace CompiledAvaloniaXaml
 
             // The ":today" cell is filled with DeepPurpleLighten1Brush, so its text is set to
             // fixed white to stay readable against that fill. It does not follow a theme resource.
-            styles.Add(new Style(x => x.OfType<CalendarDayButton>().Class(":today").Template().OfType<ContentControl>().Name("Content"))
+            styles.Add(new Style(x => x.OfType<CalendarDayButton>().Class(":today").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"))
             {
                 Setters =
                 {
@@ -61,7 +61,7 @@ namespace CompiledAvaloniaXaml
             // Days outside the shown month get the low-emphasis theme foreground. A cell that is
             // both ":today" and ":inactive" matches both styles, and because this one comes later,
             // it wins.
-            styles.Add(new Style(x => x.OfType<CalendarDayButton>().Class(":inactive").Template().OfType<ContentControl>().Name("Content"))
+            styles.Add(new Style(x => x.OfType<CalendarDayButton>().Class(":inactive").Template().OfType<ContentPresenter>().Name("PART_ContentPresenter"))
             {
                 Setters =
                 {
@@ -132,10 +132,10 @@ namespace CompiledAvaloniaXaml
                 }
             });
 
-            // This matches by the name "HeaderButton", not by class. Its selector is more specific
+            // This matches by the name "PART_HeaderButton", not by class. Its selector is more specific
             // than the CalendarHeader class rule, so on hover its purple foreground overrides that
             // rule's fixed black.
-            styles.Add(new Style(x => x.OfType<Button>().Name("HeaderButton").Class(":pointerover"))
+            styles.Add(new Style(x => x.OfType<Button>().Name("PART_HeaderButton").Class(":pointerover"))
             {
                 Setters =
                 {
