@@ -12,7 +12,6 @@ using Avalonia.Media;
 using Avalonia.Styling;
 
 namespace CompiledAvaloniaXaml {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     internal partial class ThemeStyles {
         /// <summary>
         /// Appends to rootInstance without clearing it, so calling this twice on one collection
@@ -38,7 +37,7 @@ namespace CompiledAvaloniaXaml {
             rootInstance.Add(dayButtonStyle);
 
             // Template selectors reach into the CalendarDayButton template by part name. If that
-            // template renames "TodayBackground", "FocusVisual" or "Content", these rules stop
+            // template renames "TodayBackground", "FocusVisual" or "PART_ContentPresenter", these rules stop
             // matching and no error is raised.
             Style todayBackgroundStyle = new Style {
                 Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.OfType((Selector)null, typeof(CalendarDayButton))), typeof(Rectangle)), "TodayBackground")
@@ -61,7 +60,7 @@ namespace CompiledAvaloniaXaml {
             // The fixed White text is meant to sit on the LightGreenLighten1 today fill. Unlike
             // the resource-based brushes, it does not follow resource changes.
             Style todayContentStyle = new Style {
-                Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType((Selector)null, typeof(CalendarDayButton)), ":today")), typeof(ContentControl)), "Content")
+                Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType((Selector)null, typeof(CalendarDayButton)), ":today")), typeof(ContentPresenter)), "PART_ContentPresenter")
             };
             todayContentStyle.Setters.Add(new Setter {
                 Property = TemplatedControl.ForegroundProperty,
@@ -70,7 +69,7 @@ namespace CompiledAvaloniaXaml {
             rootInstance.Add(todayContentStyle);
 
             Style inactiveContentStyle = new Style {
-                Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType((Selector)null, typeof(CalendarDayButton)), ":inactive")), typeof(ContentControl)), "Content")
+                Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType((Selector)null, typeof(CalendarDayButton)), ":inactive")), typeof(ContentPresenter)), "PART_ContentPresenter")
             };
             inactiveContentStyle.Setters.Add(new Setter {
                 Property = TemplatedControl.ForegroundProperty,
@@ -158,10 +157,10 @@ namespace CompiledAvaloniaXaml {
             });
             rootInstance.Add(hoveredNavigationPathStyle);
 
-            // This matches by name, not by class. It applies to any Button named "HeaderButton",
+            // This matches by name, not by class. It applies to any Button named "PART_HeaderButton",
             // and only while the pointer is over it.
             Style hoveredHeaderButtonStyle = new Style {
-                Selector = Selectors.Class(Selectors.Name(Selectors.OfType((Selector)null, typeof(Button)), "HeaderButton"), ":pointerover")
+                Selector = Selectors.Class(Selectors.Name(Selectors.OfType((Selector)null, typeof(Button)), "PART_HeaderButton"), ":pointerover")
             };
             hoveredHeaderButtonStyle.Setters.Add(new Setter {
                 Property = TemplatedControl.ForegroundProperty,

@@ -19,7 +19,6 @@ using Avalonia.Data;
 using Avalonia.Markup.Xaml;
 namespace CompiledAvaloniaXaml
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     internal partial class ThemeStyles
     {
         /// <summary>
@@ -28,7 +27,7 @@ namespace CompiledAvaloniaXaml
         public static Styles CreateBaseStyles(IServiceProvider serviceProvider)
         {
             var parent = new Styles();
-            at(serviceProvider, parent);
+            PopulateBaseStyles(serviceProvider, parent);
             return parent;
         }
         public static void PopulateComboBoxItemStyles(IServiceProvider serviceProvider, Styles parent)
@@ -293,7 +292,7 @@ namespace CompiledAvaloniaXaml
                     // This literal needs no service provider, so unlike the resource setters it is
                     // not pushed onto the parent stack. Thickness order is left, top, right,
                     // bottom: "0 0 0 1" gives only a 1-unit bottom border.
-                    var setter_21 = (global::Avalonia.Styling.ISetter)(new global::Avalonia.Styling.Setter() { Property = (global::Avalonia.AvaloniaProperty)global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = ((global::Avalonia.Thickness)global::Avalonia.Thickness.Parse("0 0 0 1")) }
+                    var setter_21 = (global::Avalonia.Styling.SetterBase)(new global::Avalonia.Styling.Setter() { Property = (global::Avalonia.AvaloniaProperty)global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = ((global::Avalonia.Thickness)global::Avalonia.Thickness.Parse("0 0 0 1")) }
                                                                                                       );
                     item_10.Setters.Add(setter_21);
                 }
