@@ -51,16 +51,9 @@ namespace CompiledAvaloniaXaml
                 circle.Name = "circle";
                 ns.Register("circle", circle);
 
-                var contentPresenter = new global::Avalonia.Controls.Presenters.ContentPresenter();
+                var contentPresenter = ContentTemplateParts.PlainContentPresenter(serviceProvider);
                 global::Avalonia.Controls.Grid.SetColumn(contentPresenter, 1);
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentTemplateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.PaddingProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.HorizontalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.VerticalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.VerticalContentAlignmentProperty));
                 grid.Children.Add(contentPresenter);
-                contentPresenter.Name = "PART_ContentPresenter";
-                ns.Register("PART_ContentPresenter", contentPresenter);
                 return grid;
             }
         }
@@ -117,17 +110,10 @@ namespace CompiledAvaloniaXaml
                 indeterminateMark.Name = "indeterminateMark";
                 ns.Register("indeterminateMark", indeterminateMark);
 
-                var contentPresenter = new global::Avalonia.Controls.Presenters.ContentPresenter();
+                var contentPresenter = ContentTemplateParts.PlainContentPresenter(serviceProvider);
                 global::Avalonia.Controls.Grid.SetColumn(contentPresenter, 1);
                 contentPresenter.Margin = global::Avalonia.Thickness.Parse("4,0,0,0");
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentTemplateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.PaddingProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.HorizontalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.VerticalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.VerticalContentAlignmentProperty));
                 grid.Children.Add(contentPresenter);
-                contentPresenter.Name = "PART_ContentPresenter";
-                ns.Register("PART_ContentPresenter", contentPresenter);
                 return grid;
             }
         }

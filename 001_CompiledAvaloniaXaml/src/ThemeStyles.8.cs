@@ -161,6 +161,21 @@ namespace CompiledAvaloniaXaml
                 return contentPresenter;
             }
 
+            // The control's content without its brushes, for a template that draws them itself.
+            public static global::Avalonia.Controls.Presenters.ContentPresenter PlainContentPresenter(global::System.IServiceProvider serviceProvider)
+            {
+                var ns = (global::Avalonia.Controls.INameScope)serviceProvider.GetService(typeof(global::Avalonia.Controls.INameScope));
+                var contentPresenter = new global::Avalonia.Controls.Presenters.ContentPresenter();
+                contentPresenter.Name = "PART_ContentPresenter";
+                ns.Register("PART_ContentPresenter", contentPresenter);
+                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentProperty));
+                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentTemplateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.ContentTemplateProperty));
+                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.PaddingProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty));
+                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.HorizontalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.HorizontalContentAlignmentProperty));
+                contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.VerticalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.VerticalContentAlignmentProperty));
+                return contentPresenter;
+            }
+
             // A border in the control's Background, BorderBrush and BorderThickness.
             public static global::Avalonia.Controls.Border Border()
             {
