@@ -18,7 +18,8 @@ namespace Tests
 
         private class Person
         {
-            public string Name { get => "ok"; set => throw new ArgumentException("Name is read-only"); }
+            private string name = "Ann";
+            public string Name { get => name; set => name = value.Length > 0 ? value : throw new ArgumentException("A name is needed"); }
         }
 
         [AvaloniaFact]
@@ -44,17 +45,20 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void DataValidationErrors_show_the_error_of_a_bound_TextBox()
+        public void DataValidationErrors_show_the_error_of_a_bound_TextBox_until_it_is_mended()
         {
             var textBox = new TextBox { DataContext = new Person() };
             textBox.Bind(TextBox.TextProperty, new Binding("Name") { Mode = BindingMode.TwoWay });
-            var errors = new DataValidationErrors { Owner = textBox, Content = textBox };
-            var window = Themed.Show(errors);
-            textBox.Text = "changed";
+            var window = Themed.Show(textBox);
+            textBox.Text = "";
             Themed.Settle();
-            var message = errors.GetVisualDescendants().OfType<TextBlock>().First(t => t.Text == "Name is read-only");
+            var message = textBox.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Text == "A name is needed");
             Assert.True(message.IsEffectivelyVisible);
-            Assert.Equal(Resource(errors, "ErrorBrush"), Themed.ColorOf(message.Foreground));
+            Assert.Equal(Resource(textBox, "ErrorBrush"), Themed.ColorOf(message.Foreground));
+
+            textBox.Text = "Bob";
+            Themed.Settle();
+            Assert.DoesNotContain(textBox.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == "A name is needed");
             window.Close();
         }
 

@@ -245,11 +245,16 @@ namespace CompiledAvaloniaXaml
                 var border = ContentTemplateParts.Border();
                 panel.Children.Add(border);
 
+                // The TextBox shows its errors only through a DataValidationErrors in its own
+                // template, around its content.
+                var errors = new global::Avalonia.Controls.DataValidationErrors();
+                border.Child = errors;
+
                 var scrollViewer = new global::Avalonia.Controls.ScrollViewer();
                 scrollViewer.Bind(global::Avalonia.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty));
                 scrollViewer.Bind(global::Avalonia.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty));
                 scrollViewer.Bind(global::Avalonia.Layout.Layoutable.MarginProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty));
-                border.Child = scrollViewer;
+                errors.Content = scrollViewer;
                 scrollViewer.Name = "PART_ScrollViewer";
                 ns.Register("PART_ScrollViewer", scrollViewer);
 
