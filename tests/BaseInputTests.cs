@@ -83,7 +83,7 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void DatePicker_marks_its_text_box_on_focus_and_takes_a_typed_date()
+        public void DatePicker_marks_its_text_box_on_focus_and_takes_a_typed_or_chosen_date()
         {
             var picker = new CalendarDatePicker { Width = 200 };
             var window = Themed.Show(picker);
@@ -98,8 +98,18 @@ namespace Tests
             window.KeyTextInput(date.ToString("d"));
             window.KeyPressQwerty(PhysicalKey.Enter, RawInputModifiers.None);
             Themed.Settle();
-
             Assert.Equal(date, picker.SelectedDate);
+
+            // The drop-down opens on the picker's month with its day chosen.
+            Themed.Click(window, Themed.Part<Button>(picker, "PART_Button"));
+            var calendar = Assert.IsType<Calendar>(Themed.Part<Popup>(picker, "PART_Popup").Child);
+            Assert.True(calendar.IsEffectivelyVisible);
+            Assert.Equal(date, calendar.SelectedDate);
+            Assert.Equal((2024, 3), (calendar.DisplayDate.Year, calendar.DisplayDate.Month));
+            var day = calendar.GetVisualDescendants().OfType<CalendarDayButton>().Single(b => date.AddDays(5).Equals(b.DataContext));
+            Themed.Click(window, day);
+            Assert.Equal(date.AddDays(5), picker.SelectedDate);
+            Assert.Equal(date.AddDays(5).ToString("d"), textBox.Text);
             window.Close();
         }
 

@@ -216,7 +216,8 @@ namespace CompiledAvaloniaXaml
                 button.Name = "PART_Button";
                 ns.Register("PART_Button", button);
 
-                // The picker opens and closes the popup and reads the calendar's selection itself.
+                // The picker opens and closes the popup; the calendar shows the picker's dates and
+                // hands a chosen day back through its SelectedDate.
                 var popup = new global::Avalonia.Controls.Primitives.Popup();
                 popup.IsLightDismissEnabled = true;
                 popup.PlacementTarget = textBox;
@@ -227,6 +228,10 @@ namespace CompiledAvaloniaXaml
                 var calendar = new global::Avalonia.Controls.Calendar();
                 calendar.Bind(global::Avalonia.Controls.Calendar.FirstDayOfWeekProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.FirstDayOfWeekProperty));
                 calendar.Bind(global::Avalonia.Controls.Calendar.IsTodayHighlightedProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.IsTodayHighlightedProperty));
+                calendar.Bind(global::Avalonia.Controls.Calendar.SelectedDateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.SelectedDateProperty) { Mode = global::Avalonia.Data.BindingMode.TwoWay });
+                calendar.Bind(global::Avalonia.Controls.Calendar.DisplayDateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.DisplayDateProperty));
+                calendar.Bind(global::Avalonia.Controls.Calendar.DisplayDateStartProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.DisplayDateStartProperty));
+                calendar.Bind(global::Avalonia.Controls.Calendar.DisplayDateEndProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.CalendarDatePicker.DisplayDateEndProperty));
                 popup.Child = calendar;
                 calendar.Name = "PART_Calendar";
                 ns.Register("PART_Calendar", calendar);
