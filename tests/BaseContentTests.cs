@@ -23,14 +23,21 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void ComboBoxItem_pads_its_content_by_2_and_aligns_it_left()
+        public void ComboBoxItem_pads_its_content_by_2_over_the_highlight_of_the_chosen_item()
         {
-            var item = new ComboBoxItem { Content = "item" };
-            var window = Themed.Show(item);
-            var text = Themed.Part<TextBlock>(item);
-            Assert.Equal("item", text.Text);
+            var combo = new ComboBox { Width = 150, ItemsSource = new[] { "one", "two" }, SelectedIndex = 1 };
+            var window = Themed.Show(combo);
+            combo.IsDropDownOpen = true;
+            Themed.Settle();
+            var items = combo.GetRealizedContainers().ToList();
+            var text = Themed.Part<TextBlock>(items[1]);
+            Assert.Equal("two", text.Text);
+            Assert.Same(Themed.Part<ContentPresenter>(items[1], "ItemPresenter"), text.GetVisualParent());
             Assert.Equal(new Point(2, 2), text.Bounds.Position);
-            Assert.True(text.Bounds.Width < item.Bounds.Width - 4);
+            Assert.True(text.Bounds.Width < items[1].Bounds.Width - 4);
+            // The Simple theme's highlight shows under the chosen item alone.
+            Assert.Null(Themed.Part<ContentPresenter>(items[0], "PART_ContentPresenter").Background);
+            Assert.Equal(Resource(combo, "ThemeAccentBrush3"), Themed.ColorOf(Themed.Part<ContentPresenter>(items[1], "PART_ContentPresenter").Background));
             window.Close();
         }
 
@@ -69,7 +76,7 @@ namespace Tests
             var window = Themed.Show(list);
             list.SelectedIndex = 1;
             Themed.Settle();
-            var item = list.ContainerFromIndex(1);
+            var item = (ListBoxItem)list.ContainerFromIndex(1);
             var text = Themed.Part<TextBlock>(item);
             Assert.Equal("b", text.Text);
             Assert.Equal(new Point(2, 1), text.Bounds.Position);
@@ -89,7 +96,7 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void TabItem_header_is_padded_by_8_and_right_aligned_on_a_right_strip()
+        public void TabItem_header_is_padded_by_8_right_aligned_on_a_right_strip_over_the_highlight_of_the_chosen_tab()
         {
             var tabs = new TabControl
             {
@@ -100,9 +107,13 @@ namespace Tests
             var tab = (TabItem)tabs.ContainerFromIndex(0);
             var header = Themed.Part<TextBlock>(tab);
             Assert.Equal("one", header.Text);
+            Assert.Same(Themed.Part<ContentPresenter>(tab, "PART_HeaderPresenter"), header.GetVisualParent());
             Assert.Equal(8, header.Bounds.Top);
             Assert.Equal(tab.Bounds.Width - 8, header.Bounds.Right);
             Assert.True(header.Bounds.Left > 8);
+            // The Simple theme's highlight shows under the chosen tab alone.
+            Assert.Equal(Resource(tabs, "ThemeAccentBrush4"), Themed.ColorOf(Themed.Part<ContentPresenter>(tab, "PART_ContentPresenter").Background));
+            Assert.Null(Themed.Part<ContentPresenter>((Visual)tabs.ContainerFromIndex(1), "PART_ContentPresenter").Background);
             window.Close();
         }
 

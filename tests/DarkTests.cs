@@ -70,8 +70,8 @@ namespace Tests
             items[0].Focus();
             Themed.Settle();
 
-            Themed.AssertPalette("BrownDarken3Brush", Themed.Part<ContentPresenter>(items[0]).Background);
-            Themed.AssertPalette("GreyDarken4Brush", Themed.Part<ContentPresenter>(items[1]).Background);
+            Themed.AssertPalette("BrownDarken3Brush", Themed.Part<ContentPresenter>(items[0], "ItemPresenter").Background);
+            Themed.AssertPalette("GreyDarken4Brush", Themed.Part<ContentPresenter>(items[1], "ItemPresenter").Background);
             window.Close();
         }
 
@@ -198,8 +198,8 @@ namespace Tests
             var first = new TabItem { Header = "A" };
             var second = new TabItem { Header = "B" };
             var window = Show(new TabControl { Items = { first, second } });
-            var secondPresenter = Themed.Part<ContentPresenter>(second);
-            Themed.AssertPalette("GreyDarken4Brush", Themed.Part<ContentPresenter>(first).Background);
+            var secondPresenter = Themed.Part<ContentPresenter>(second, "PART_HeaderPresenter");
+            Themed.AssertPalette("GreyDarken4Brush", Themed.Part<ContentPresenter>(first, "PART_HeaderPresenter").Background);
             Themed.AssertPalette("GreyDarken5Brush", secondPresenter.Background);
 
             Themed.Hover(window, second);

@@ -4,8 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         internal class ComboBoxItemTemplateBuilder
         {
-            // Not PART_ContentPresenter: the Simple theme's state styles paint that one over the item's Background.
-            public static object Build(global::System.IServiceProvider serviceProvider) => ContentTemplateParts.ContentControlPresenter(serviceProvider, "ItemPresenter");
+            public static object Build(global::System.IServiceProvider serviceProvider) => ContentTemplateParts.OverHighlight(serviceProvider, ContentTemplateParts.ContentControlPresenter(serviceProvider, "ItemPresenter"));
         }
 
         internal class ListBoxItemContentBuilder
@@ -57,14 +56,12 @@ namespace CompiledAvaloniaXaml
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
-                // The tab shows only its header; the TabControl shows the content. Named as a
-                // header presenter, so the Simple theme's TabItem state styles, which colour
-                // ContentPresenter#PART_ContentPresenter, leave the palettes' Background to show.
+                // The tab shows only its header; the TabControl shows the content.
                 var contentPresenter = ContentTemplateParts.ContentPresenter(serviceProvider, "PART_HeaderPresenter");
                 contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ForegroundProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty));
                 contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.HeaderedContentControl.HeaderProperty));
                 contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentTemplateProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.HeaderedContentControl.HeaderTemplateProperty));
-                return contentPresenter;
+                return ContentTemplateParts.OverHighlight(serviceProvider, contentPresenter);
             }
         }
 
@@ -174,6 +171,21 @@ namespace CompiledAvaloniaXaml
                 contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.HorizontalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.HorizontalContentAlignmentProperty));
                 contentPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.VerticalContentAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.ContentControl.VerticalContentAlignmentProperty));
                 return contentPresenter;
+            }
+
+            // The presenter over an empty PART_ContentPresenter. The Simple theme's state styles
+            // paint that one, so their highlight shows through wherever the item's Background,
+            // which the presenter on top shows, is left transparent; a palette's colour covers it.
+            public static global::Avalonia.Controls.Panel OverHighlight(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.Presenters.ContentPresenter contentPresenter)
+            {
+                var ns = (global::Avalonia.Controls.INameScope)serviceProvider.GetService(typeof(global::Avalonia.Controls.INameScope));
+                var panel = new global::Avalonia.Controls.Panel();
+                var highlight = new global::Avalonia.Controls.Presenters.ContentPresenter();
+                highlight.Name = "PART_ContentPresenter";
+                ns.Register("PART_ContentPresenter", highlight);
+                panel.Children.Add(highlight);
+                panel.Children.Add(contentPresenter);
+                return panel;
             }
 
             // A border in the control's Background, BorderBrush and BorderThickness.
