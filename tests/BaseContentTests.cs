@@ -46,6 +46,7 @@ namespace Tests
         {
             var control = new ContentControl { Content = "hello" };
             var window = Themed.Show(control);
+            Themed.AssertFromBase(window, control.Template);
             var presenter = Themed.Part<ContentPresenter>(control, "PART_ContentPresenter");
             Assert.Equal("hello", Assert.IsType<TextBlock>(presenter.Child).Text);
             window.Close();
@@ -77,6 +78,7 @@ namespace Tests
             list.SelectedIndex = 1;
             Themed.Settle();
             var item = (ListBoxItem)list.ContainerFromIndex(1);
+            Themed.AssertFromBase(window, item.Template);
             var text = Themed.Part<TextBlock>(item);
             Assert.Equal("b", text.Text);
             Assert.Equal(new Point(2, 1), text.Bounds.Position);
@@ -88,6 +90,7 @@ namespace Tests
         {
             var button = new RepeatButton { Content = "r", Width = 100, Height = 40 };
             var window = Themed.Show(button);
+            Themed.AssertFromBase(window, button.Template);
             var presenter = Themed.Part<ContentPresenter>(button, "PART_ContentPresenter");
             Assert.NotEqual(Resource(button, "ThemeBorderMidBrush"), Themed.ColorOf(presenter.BorderBrush));
             Themed.Hover(window, button);
@@ -122,6 +125,7 @@ namespace Tests
         {
             var strip = new TabStrip { ItemsSource = new[] { "a", "b" } };
             var window = Themed.Show(strip);
+            Themed.AssertFromBase(window, strip.Template);
             var first = (Control)strip.ContainerFromIndex(0);
             var second = (Control)strip.ContainerFromIndex(1);
             Assert.Equal(new Thickness(16), first.Margin);
@@ -137,6 +141,7 @@ namespace Tests
             var window = Themed.Show(strip);
             strip.SelectedIndex = 1;
             Themed.Settle();
+            Themed.AssertFromBase(window, ((TabStripItem)strip.ContainerFromIndex(1)).Template);
             var first = Themed.Part<TextBlock>((Visual)strip.ContainerFromIndex(0));
             var second = Themed.Part<TextBlock>((Visual)strip.ContainerFromIndex(1));
             Assert.Equal(Resource(strip, "ThemeForegroundLowBrush"), Themed.ColorOf(first.Foreground));
@@ -168,6 +173,7 @@ namespace Tests
             var window = Themed.Show(button);
             ToolTip.SetIsOpen(button, true);
             Themed.Settle();
+            Themed.AssertFromBase(window, tip.Template);
             var presenter = Themed.Part<ContentPresenter>(tip, "PART_ContentPresenter");
             Assert.True(presenter.IsEffectivelyVisible);
             Assert.Equal("tip", Assert.IsType<TextBlock>(presenter.Child).Text);
@@ -182,6 +188,7 @@ namespace Tests
         {
             var carousel = new Carousel { ItemsSource = new[] { "a", "b", "c" } };
             var window = Themed.Show(carousel);
+            Themed.AssertFromBase(window, carousel.Template);
             carousel.SelectedIndex = 1;
             Themed.Settle();
             var shown = carousel.GetVisualDescendants().OfType<TextBlock>().Where(t => t.IsEffectivelyVisible).Select(t => t.Text);

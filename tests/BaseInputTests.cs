@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
@@ -15,13 +14,6 @@ namespace Tests
 {
     public class BaseInputTests
     {
-        // Animations run on the render clock, which follows real time.
-        private static void Wait(int milliseconds)
-        {
-            Thread.Sleep(milliseconds);
-            Themed.Settle();
-        }
-
         [AvaloniaFact]
         public void CheckBox_toggles_its_switch_and_a_disabled_ToggleButton_dims()
         {
@@ -47,9 +39,11 @@ namespace Tests
             var window = Themed.Show(radio);
             var checkMark = Themed.Part<Ellipse>(radio, "checkMark");
             Assert.False(checkMark.IsVisible);
+            // The ripple that spreads from the mark when it is checked is hidden at rest.
+            Assert.Equal(0, Themed.Part<Ellipse>(radio, "ripple").Opacity);
 
             Themed.Click(window, radio);
-            Wait(400);
+            Themed.WaitFor(() => checkMark.IsVisible);
 
             Assert.True(radio.IsChecked);
             Assert.True(checkMark.IsVisible);
@@ -62,6 +56,7 @@ namespace Tests
         {
             var combo = new ComboBox { Width = 150, ItemsSource = new[] { "one", "two", "three" } };
             var window = Themed.Show(combo);
+            Themed.AssertFromBase(window, combo.Template);
 
             Themed.Click(window, combo);
 
@@ -87,6 +82,7 @@ namespace Tests
         {
             var picker = new CalendarDatePicker { Width = 200 };
             var window = Themed.Show(picker);
+            Themed.AssertFromBase(window, picker.Template);
             var textBox = Themed.Part<TextBox>(picker, "PART_TextBox");
 
             picker.Focus();
@@ -121,11 +117,12 @@ namespace Tests
             var window = Themed.Show(new StackPanel { Children = { box, other } });
             var underline = Themed.Part<Border>(box, "fborder");
 
-            Themed.Click(window, box);
+            box.Focus();
+            // In its first frame the animation shows its first key frame, however late that comes.
+            Themed.Settle(1);
+            Assert.True(underline.Bounds.Width < box.Bounds.Width);
             window.KeyTextInput("abc");
-            Themed.Settle();
-            Assert.True(underline.Bounds.Width < box.Bounds.Width / 2);
-            Wait(350);
+            Themed.WaitFor(() => underline.Bounds.Width == box.Bounds.Width);
             Assert.Equal(box.Bounds.Width, underline.Bounds.Width);
 
             other.Focus();
@@ -147,7 +144,7 @@ namespace Tests
             var sliding = Themed.Part<Border>(busy, "PART_Indicator");
             Assert.True(sliding.Bounds.Width > 0);
             var start = sliding.RenderTransform.Value.M31;
-            Wait(200);
+            Themed.WaitFor(() => sliding.RenderTransform.Value.M31 != start);
             Assert.NotEqual(start, sliding.RenderTransform.Value.M31);
             window.Close();
         }

@@ -16,7 +16,7 @@ namespace Tests
     public class BaseLayoutTests
     {
         [AvaloniaFact]
-        public void RootPutsThePaletteBrushesWithinReachOfControls()
+        public void Root_puts_the_palette_brushes_within_reach_of_controls()
         {
             var border = new Border();
             border.Bind(Border.BackgroundProperty, border.GetResourceObservable("DeepPurpleBrush"));
@@ -26,12 +26,13 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void SliderValueMovesThumbAlongTrack()
+        public void Slider_value_moves_the_thumb_along_the_track()
         {
             foreach (var orientation in new[] { Orientation.Horizontal, Orientation.Vertical })
             {
                 var slider = new Slider { Orientation = orientation, Maximum = 100, Value = 25 };
                 var window = Themed.Show(slider);
+                Themed.AssertFromBase(window, slider.Template);
                 var track = Themed.Part<Track>(slider, "PART_Track");
                 var thumb = Themed.Part<Thumb>(track);
                 Assert.Contains(thumb.GetVisualDescendants(), v => v is Ellipse);
@@ -50,7 +51,7 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void TabControlShowsChosenTabAndDocksStripPerPlacement()
+        public void TabControl_shows_the_chosen_tab_and_docks_the_strip_per_placement()
         {
             foreach (var placement in new[] { Dock.Top, Dock.Bottom, Dock.Left, Dock.Right })
             {
@@ -58,6 +59,7 @@ namespace Tests
                 var second = new TabItem { Header = "Two", Content = new TextBlock { Text = "second" } };
                 var tabs = new TabControl { TabStripPlacement = placement, ItemsSource = new[] { first, second } };
                 var window = Themed.Show(tabs);
+                Themed.AssertFromBase(window, tabs.Template);
                 tabs.SelectedIndex = 1;
                 Themed.Settle();
 
@@ -80,11 +82,12 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void CalendarShowsMonthAndMovesToNextAndVeilsWhenDisabled()
+        public void Calendar_shows_the_month_moves_to_the_next_and_veils_when_disabled()
         {
             var calendar = new Calendar { DisplayDate = new DateTime(2024, 1, 15) };
             var window = Themed.Show(calendar);
             var item = Themed.Part<CalendarItem>(calendar);
+            Themed.AssertFromBase(window, item.Template);
             var header = Themed.Part<Button>(item, "PART_HeaderButton");
             var january = header.Content;
             var titles = Themed.Part<Grid>(item, "PART_MonthView").Children.OfType<TextBlock>().ToList();
@@ -106,7 +109,7 @@ namespace Tests
         }
 
         [AvaloniaFact]
-        public void TreeViewShowsItemsInsideBorder()
+        public void TreeView_shows_its_items_inside_its_border()
         {
             var tree = new TreeView { ItemsSource = new[] { "one", "two" }, BorderBrush = Brushes.Red, BorderThickness = new Thickness(3) };
             var window = Themed.Show(tree);

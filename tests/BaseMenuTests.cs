@@ -7,6 +7,7 @@ using Avalonia.Controls.Presenters;
 using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Shapes;
 using Avalonia.Headless.XUnit;
+using Avalonia.LogicalTree;
 using Avalonia.Media;
 using Avalonia.Platform;
 using Avalonia.VisualTree;
@@ -25,6 +26,7 @@ namespace Tests
             var window = Themed.Show(button);
             menu.Open(button);
             Themed.Settle();
+            Themed.AssertFromBase(window, menu.Template);
 
             Assert.True(menu.IsOpen);
             var border = Themed.Part<Border>(menu);
@@ -40,6 +42,7 @@ namespace Tests
         {
             var menu = new Menu { ItemsSource = new[] { "File", "Edit" } };
             var window = Themed.Show(menu);
+            Themed.AssertFromBase(window, menu.Template);
 
             var items = Themed.Part<ItemsPresenter>(menu, "PART_ItemsPresenter").GetVisualDescendants().OfType<MenuItem>().ToList();
             Assert.Equal(2, items.Count);
@@ -74,6 +77,7 @@ namespace Tests
         {
             var bar = new NativeMenuBar();
             var window = Themed.Show(bar);
+            Themed.AssertFromBase(window, bar.Template);
             NativeMenu.SetMenu(window, new NativeMenu { new NativeMenuItem("File") });
             Themed.Settle();
 
@@ -104,12 +108,16 @@ namespace Tests
         public void PopupRoot_shows_its_child_on_the_theme_background()
         {
             // A headless window makes no platform popups, so a Popup never opens a PopupRoot
-            // there; one is built on a window's platform part instead.
-            var window = Themed.Show(new Border());
+            // there; one is built on a window's platform part instead, and joined to a Popup in
+            // the window as a Popup joins the root it opens.
+            var popup = new Popup();
+            var window = Themed.Show(new Panel { Children = { popup } });
             var child = new TextBlock { Text = "popped" };
             var root = new PopupRoot(window, (IPopupImpl)new Window().PlatformImpl) { Content = child };
+            ((ISetLogicalParent)root).SetParent(popup);
             root.Show();
             Themed.Settle();
+            Themed.AssertFromBase(window, root.Template);
 
             var presenter = Themed.Part<ContentPresenter>(root, "PART_ContentPresenter");
             Assert.Same(child, presenter.Child);
@@ -146,6 +154,7 @@ namespace Tests
             Themed.Settle();
 
             var card = Assert.Single(window.GetVisualDescendants().OfType<NotificationCard>());
+            Themed.AssertFromBase(window, card.GetVisualDescendants().OfType<ContentPresenter>().Single(p => p.Content is INotification).ContentTemplate);
             var texts = card.GetVisualDescendants().OfType<TextBlock>().ToList();
             Assert.Equal(FontWeight.Medium, texts.Single(t => t.Text == "Title").FontWeight);
             Assert.Equal(80, texts.Single(t => t.Text == "Message").MaxHeight);

@@ -17,8 +17,6 @@ namespace Tests
     {
         private static Window Show(Control control) => Themed.Show(control, new DeepPurpleStyles());
 
-        private static Color Purple(string shade = "") => Themed.Palette("DeepPurple" + shade + "Brush");
-
         [AvaloniaFact]
         public void Button_pressed_is_purple_and_disabled_turns_black()
         {
@@ -28,7 +26,7 @@ namespace Tests
 
             Themed.Press(window, button);
 
-            Assert.Equal(Purple(), Themed.ColorOf(Themed.Part<ContentPresenter>(button, "PART_ContentPresenter").Background));
+            Themed.AssertPalette("DeepPurpleBrush", Themed.Part<ContentPresenter>(button, "PART_ContentPresenter").Background);
             Assert.Equal(Colors.Black, Themed.ColorOf(disabled.Foreground));
             window.Close();
         }
@@ -39,11 +37,11 @@ namespace Tests
             var spinner = new ButtonSpinner { Content = "1", Width = 120 };
             var window = Show(spinner);
             var increase = Themed.Part<RepeatButton>(spinner, "PART_IncreaseButton");
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(increase.Background));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", increase.Background);
 
             Themed.Hover(window, increase);
 
-            Assert.Equal(Purple("Lighten1"), Themed.ColorOf(increase.Background));
+            Themed.AssertPalette("DeepPurpleLighten1Brush", increase.Background);
             window.Close();
         }
 
@@ -53,11 +51,11 @@ namespace Tests
             var calendar = new Calendar();
             var window = Show(calendar);
             var border = Themed.Part<Border>(Themed.Part<CalendarItem>(calendar));
-            Assert.Equal(Themed.Palette("GreyLighten1Brush"), Themed.ColorOf(border.BorderBrush));
+            Themed.AssertPalette("GreyLighten1Brush", border.BorderBrush);
 
             Themed.Hover(window, border);
 
-            Assert.Equal(Purple("Lighten1"), Themed.ColorOf(border.BorderBrush));
+            Themed.AssertPalette("DeepPurpleLighten1Brush", border.BorderBrush);
             window.Close();
         }
 
@@ -70,7 +68,7 @@ namespace Tests
             var month = Themed.Part<CalendarButton>(calendar);
 
             Assert.True(month.IsEffectivelyVisible);
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(Themed.Part<Rectangle>(month, "Background").Fill));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", Themed.Part<Rectangle>(month, "Background").Fill);
             window.Close();
         }
 
@@ -86,7 +84,7 @@ namespace Tests
             Assert.Equal(Colors.White, Themed.ColorOf(Themed.Part<ContentPresenter>(today, "PART_ContentPresenter").Foreground));
             Assert.Equal(Themed.ColorOf((IBrush)window.FindResource("ThemeForegroundLowBrush")),
                 Themed.ColorOf(Themed.Part<ContentPresenter>(inactive, "PART_ContentPresenter").Foreground));
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(Themed.Part<Rectangle>(today, "Background").Fill));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", Themed.Part<Rectangle>(today, "Background").Fill);
             window.Close();
         }
 
@@ -100,7 +98,7 @@ namespace Tests
 
             Themed.Hover(window, header);
 
-            Assert.Equal(Purple(), Themed.ColorOf(header.Foreground));
+            Themed.AssertPalette("DeepPurpleBrush", header.Foreground);
             Assert.Equal(Colors.Black, Themed.ColorOf(Themed.Part<Path>(Themed.Part<Button>(calendar, "PART_NextButton")).Fill));
             window.Close();
         }
@@ -111,13 +109,13 @@ namespace Tests
             var box = new CheckBox { Content = "switch" };
             var window = Show(box);
             var check = Themed.Part<Border>(box, "check");
-            Assert.Equal(Themed.Palette("GreyLighten1Brush"), Themed.ColorOf(check.Background));
+            Themed.AssertPalette("GreyLighten1Brush", check.Background);
 
             Themed.Click(window, box);
 
             Assert.True(box.IsChecked);
-            Assert.Equal(Purple("Lighten1"), Themed.ColorOf(check.Background));
-            Assert.Equal(Themed.Palette("WhiteBrush"), Themed.ColorOf(Themed.Part<Ellipse>(box, "circle").Fill));
+            Themed.AssertPalette("DeepPurpleLighten1Brush", check.Background);
+            Themed.AssertPalette("WhiteBrush", Themed.Part<Ellipse>(box, "circle").Fill);
             window.Close();
         }
 
@@ -127,10 +125,10 @@ namespace Tests
             var combo = new ComboBox { Width = 150, ItemsSource = new[] { "one", "two" } };
             var window = Show(combo);
             var toggle = Themed.Part<ToggleButton>(combo);
-            Assert.Equal(Purple(), Themed.ColorOf(toggle.Foreground));
+            Themed.AssertPalette("DeepPurpleBrush", toggle.Foreground);
 
             Themed.Hover(window, combo);
-            Assert.Equal(Purple(), Themed.ColorOf(Themed.Part<Border>(combo, "border").BorderBrush));
+            Themed.AssertPalette("DeepPurpleBrush", Themed.Part<Border>(combo, "border").BorderBrush);
 
             combo.IsDropDownOpen = true;
             Themed.Settle();
@@ -151,9 +149,9 @@ namespace Tests
             Assert.True(bar.Value > 0);
 
             Themed.Hover(window, thumb);
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(thumb.Background));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", thumb.Background);
             Themed.Press(window, thumb);
-            Assert.Equal(Purple("Lighten1"), Themed.ColorOf(thumb.Background));
+            Themed.AssertPalette("DeepPurpleLighten1Brush", thumb.Background);
             window.Close();
         }
 
@@ -163,12 +161,12 @@ namespace Tests
             var slider = new Slider { Width = 200, Value = 50 };
             var window = Show(slider);
 
-            Assert.Equal(Purple("Lighten1"), Themed.ColorOf(Themed.Part<RepeatButton>(slider, "PART_DecreaseButton").Background));
+            Themed.AssertPalette("DeepPurpleLighten1Brush", Themed.Part<RepeatButton>(slider, "PART_DecreaseButton").Background);
             var knob = Themed.Part<Ellipse>(Themed.Part<Thumb>(slider));
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(knob.Fill));
-            Assert.Equal(Purple("Lighten2"), Themed.ColorOf(knob.Stroke));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", knob.Fill);
+            Themed.AssertPalette("DeepPurpleLighten2Brush", knob.Stroke);
             var track = Themed.Part<Border>(slider, "TrackBackground");
-            Assert.Equal(Themed.Palette("GreyLighten1Brush"), Themed.ColorOf(track.BorderBrush));
+            Themed.AssertPalette("GreyLighten1Brush", track.BorderBrush);
             Assert.Equal(new Thickness(2), track.BorderThickness);
             window.Close();
         }
@@ -181,7 +179,7 @@ namespace Tests
 
             var frame = Themed.Part<Border>(tabs);
 
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(frame.BorderBrush));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", frame.BorderBrush);
             Assert.Equal(new Thickness(1), frame.BorderThickness);
             window.Close();
         }
@@ -194,11 +192,11 @@ namespace Tests
             var window = Show(tabs);
             var presenter = Themed.Part<ContentPresenter>(first, "PART_HeaderPresenter");
 
-            Assert.Equal(Purple("Lighten3"), Themed.ColorOf(presenter.Background));
+            Themed.AssertPalette("DeepPurpleLighten3Brush", presenter.Background);
             Assert.Equal(Colors.White, Themed.ColorOf(presenter.Foreground));
 
             Themed.Hover(window, first);
-            Assert.Equal(Purple("Lighten2"), Themed.ColorOf(presenter.Background));
+            Themed.AssertPalette("DeepPurpleLighten2Brush", presenter.Background);
             window.Close();
         }
 
@@ -212,8 +210,8 @@ namespace Tests
             box.Focus();
             Themed.Settle();
 
-            Assert.Equal(Purple("Darken4"), Themed.ColorOf(Themed.Part<Border>(box, "fborder").BorderBrush));
-            Assert.Equal(Themed.Palette("GreyBrush"), Themed.ColorOf(disabled.Foreground));
+            Themed.AssertPalette("DeepPurpleDarken4Brush", Themed.Part<Border>(box, "fborder").BorderBrush);
+            Themed.AssertPalette("GreyBrush", disabled.Foreground);
             window.Close();
         }
 
@@ -223,12 +221,12 @@ namespace Tests
             var toggle = new ToggleButton { Content = "toggle" };
             var window = Show(toggle);
             var presenter = Themed.Part<ContentPresenter>(toggle, "PART_ContentPresenter");
-            Assert.Equal(Purple("Lighten5"), Themed.ColorOf(presenter.Background));
+            Themed.AssertPalette("DeepPurpleLighten5Brush", presenter.Background);
 
             Themed.Click(window, toggle);
 
             Assert.True(toggle.IsChecked);
-            Assert.Equal(Purple(), Themed.ColorOf(presenter.Background));
+            Themed.AssertPalette("DeepPurpleBrush", presenter.Background);
             Assert.Equal(Colors.White, Themed.ColorOf(presenter.Foreground));
             window.Close();
         }
@@ -242,7 +240,7 @@ namespace Tests
 
             Themed.Hover(window, tree);
 
-            Assert.Equal(Purple(), Themed.ColorOf(border.BorderBrush));
+            Themed.AssertPalette("DeepPurpleBrush", border.BorderBrush);
             window.Close();
         }
     }

@@ -256,9 +256,12 @@ namespace Tests
         {
             var bar = new ScrollBar { Orientation = Avalonia.Layout.Orientation.Vertical, Height = 200, AllowAutoHide = false };
             var window = Show(bar);
-            var arrow = Themed.Part<Path>(Themed.Part<RepeatButton>(bar, "PART_LineUpButton"));
+            var button = Themed.Part<RepeatButton>(bar, "PART_LineUpButton");
+            var arrow = Themed.Part<Path>(button);
 
             Assert.Equal(Themed.ColorOf((IBrush)bar.FindResource("ThemeForegroundLowBrush")), Themed.ColorOf(arrow.Fill));
+            Themed.Hover(window, button);
+            Themed.AssertPalette("LightGreenLighten1Brush", arrow.Fill);
             window.Close();
         }
     }

@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Headless;
@@ -27,16 +31,40 @@ namespace Tests
             return window;
         }
 
-        /// <summary>Runs the dispatcher's jobs (layout, bindings, popups) and the render timer.</summary>
-        public static void Settle()
+        /// <summary>Runs the dispatcher's jobs (layout, bindings, popups) and the render timer for some frames.</summary>
+        public static void Settle(int frames = 3)
         {
-            for (var i = 0; i < 3; i++)
+            for (var i = 0; i < frames; i++)
             {
                 Dispatcher.UIThread.RunJobs();
                 AvaloniaHeadlessPlatform.ForceRenderTimerTick();
             }
             Dispatcher.UIThread.RunJobs();
         }
+
+        /// <summary>
+        /// Runs the dispatcher and the render clock, which follows real time, until the condition
+        /// holds or five seconds have passed; the caller then asserts it.
+        /// </summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition() && watch.Elapsed < TimeSpan.FromSeconds(5))
+            {
+                Thread.Sleep(10);
+                Settle();
+            }
+        }
+
+        /// <summary>
+        /// Asserts that the value, such as a control's template, is one that a setter of the base
+        /// part added to the host's styles holds, and so not one the Simple theme gives.
+        /// </summary>
+        public static void AssertFromBase(StyledElement host, object value) =>
+            Assert.Contains(value, Setters(host.Styles.OfType<BaseStyles>().Single()).Select(s => s.Value));
+
+        private static IEnumerable<Setter> Setters(IStyle style) =>
+            ((style as StyleBase)?.Setters.OfType<Setter>() ?? Enumerable.Empty<Setter>()).Concat(style.Children.SelectMany(Setters));
 
         /// <summary>The first element of the template of type T (and name, if given).</summary>
         public static T Part<T>(Visual control, string name = null) where T : Visual =>
