@@ -112,10 +112,12 @@ namespace Tests
         [AvaloniaFact]
         public void TextBox_keeps_typed_text_and_grows_its_focus_underline()
         {
-            var box = new TextBox { Width = 200 };
+            var box = new TextBox { Width = 200, Watermark = "name" };
             var other = new TextBox();
             var window = Themed.Show(new StackPanel { Children = { box, other } });
             var underline = Themed.Part<Border>(box, "fborder");
+            var watermark = box.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Text == "name");
+            Assert.True(watermark.IsVisible);
 
             box.Focus();
             // In its first frame the animation shows its first key frame, however late that comes.
@@ -128,6 +130,7 @@ namespace Tests
             other.Focus();
             Themed.Settle();
             Assert.Equal("abc", box.Text);
+            Assert.False(watermark.IsVisible);
             Assert.Equal("abc", Themed.Part<Avalonia.Controls.Presenters.TextPresenter>(box, "PART_TextPresenter").Text);
             window.Close();
         }

@@ -263,6 +263,15 @@ namespace CompiledAvaloniaXaml
                 scrollViewer.Name = "PART_ScrollViewer";
                 ns.Register("PART_ScrollViewer", scrollViewer);
 
+                // The watermark shows under the text while the text is empty.
+                var textPanel = new global::Avalonia.Controls.Panel();
+                scrollViewer.Content = textPanel;
+                var watermark = new global::Avalonia.Controls.TextBlock();
+                watermark.Opacity = 0.5;
+                watermark.Bind(global::Avalonia.Controls.TextBlock.TextProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.WatermarkProperty));
+                watermark.Bind(global::Avalonia.Visual.IsVisibleProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.TextProperty) { Converter = global::Avalonia.Data.Converters.StringConverters.IsNullOrEmpty });
+                textPanel.Children.Add(watermark);
+
                 var presenter = new global::Avalonia.Controls.Presenters.TextPresenter();
                 presenter.Bind(global::Avalonia.Controls.Presenters.TextPresenter.TextProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.TextProperty) { Mode = global::Avalonia.Data.BindingMode.TwoWay });
                 presenter.Bind(global::Avalonia.Controls.Presenters.TextPresenter.CaretIndexProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.CaretIndexProperty));
@@ -274,7 +283,7 @@ namespace CompiledAvaloniaXaml
                 presenter.Bind(global::Avalonia.Controls.Presenters.TextPresenter.PasswordCharProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.PasswordCharProperty));
                 presenter.Bind(global::Avalonia.Controls.Presenters.TextPresenter.TextAlignmentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.TextAlignmentProperty));
                 presenter.Bind(global::Avalonia.Controls.Presenters.TextPresenter.TextWrappingProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.TextBox.TextWrappingProperty));
-                scrollViewer.Content = presenter;
+                textPanel.Children.Add(presenter);
                 presenter.Name = "PART_TextPresenter";
                 ns.Register("PART_TextPresenter", presenter);
 
