@@ -7,6 +7,7 @@ using Avalonia.Controls.Presenters;
 using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Shapes;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
 using Avalonia.LogicalTree;
 using Avalonia.Media;
 using Avalonia.Platform;
@@ -55,7 +56,7 @@ namespace Tests
         [AvaloniaFact]
         public void MenuItem_opens_its_submenu_with_a_separator()
         {
-            var open = new MenuItem { Header = "Open" };
+            var open = new MenuItem { Header = "Open", InputGesture = new KeyGesture(Key.O, KeyModifiers.Control) };
             var separator = new MenuItem { Header = "-" };
             var file = new MenuItem { Header = "_File", Items = { open, separator, new MenuItem { Header = "Exit" } } };
             var window = Themed.Show(new Menu { Items = { file }, VerticalAlignment = Avalonia.Layout.VerticalAlignment.Top });
@@ -65,6 +66,7 @@ namespace Tests
             Assert.True(Themed.Part<Popup>(file, "PART_Popup").IsOpen);
             Assert.True(open.IsEffectivelyVisible && open.Bounds.Height > 0);
             Assert.Equal("Open", Themed.Part<ContentPresenter>(open, "PART_HeaderPresenter").Content);
+            Assert.Contains(open.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == open.InputGesture.ToString("p", null) && t.IsEffectivelyVisible);
             // An item with no children hides its arrow.
             Assert.False(Themed.Part<Path>(open, "rightArrow").IsVisible);
             Assert.True(Themed.Part<Path>(file, "rightArrow").IsVisible);

@@ -40,6 +40,7 @@ namespace CompiledAvaloniaXaml
                 var grid = new global::Avalonia.Controls.Grid();
                 grid.ColumnDefinitions.Add(new global::Avalonia.Controls.ColumnDefinition(global::Avalonia.Controls.GridLength.Auto) { SharedSizeGroup = "MenuItemIcon" });
                 grid.ColumnDefinitions.Add(new global::Avalonia.Controls.ColumnDefinition(global::Avalonia.Controls.GridLength.Star));
+                grid.ColumnDefinitions.Add(new global::Avalonia.Controls.ColumnDefinition(global::Avalonia.Controls.GridLength.Auto) { SharedSizeGroup = "MenuItemInputGesture" });
                 grid.ColumnDefinitions.Add(new global::Avalonia.Controls.ColumnDefinition(new global::Avalonia.Controls.GridLength(20)));
                 root.Child = grid;
 
@@ -56,8 +57,16 @@ namespace CompiledAvaloniaXaml
                 global::Avalonia.Controls.Grid.SetColumn(header, 1);
                 grid.Children.Add(header);
 
+                // The item's shortcut, such as "Ctrl+O", in the platform's own form.
+                var inputGesture = new global::Avalonia.Controls.TextBlock();
+                inputGesture.Margin = global::Avalonia.Thickness.Parse("8,0,0,0");
+                inputGesture.VerticalAlignment = global::Avalonia.Layout.VerticalAlignment.Center;
+                inputGesture.Bind(global::Avalonia.Controls.TextBlock.TextProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.MenuItem.InputGestureProperty) { Converter = new global::Avalonia.Controls.Converters.PlatformKeyGestureConverter() });
+                global::Avalonia.Controls.Grid.SetColumn(inputGesture, 2);
+                grid.Children.Add(inputGesture);
+
                 var arrow = MenuItemParts.Arrow(ns);
-                global::Avalonia.Controls.Grid.SetColumn(arrow, 2);
+                global::Avalonia.Controls.Grid.SetColumn(arrow, 3);
                 grid.Children.Add(arrow);
 
                 var popup = MenuItemParts.Popup(serviceProvider, ns);
