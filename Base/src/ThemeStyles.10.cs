@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
                 grid.ColumnDefinitions = global::Avalonia.Controls.ColumnDefinitions.Parse("Auto,*");
                 grid.Bind(global::Avalonia.Controls.Panel.BackgroundProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty));
 
-                // The switch: a 14 px track with a 16 px circle that the 001 styles slide from a
+                // The switch: a 14 px track with a 16 px circle that the base styles slide from a
                 // left margin of 3 to 19.
                 var switchPanel = new global::Avalonia.Controls.Panel();
                 switchPanel.Width = 38;
@@ -32,7 +32,7 @@ namespace CompiledAvaloniaXaml
                 check.Name = "check";
                 ns.Register("check", check);
 
-                // Opacity comes from the 001 styles.
+                // Opacity comes from the base styles.
                 var pointerOver = new global::Avalonia.Controls.Border();
                 pointerOver.CornerRadius = new global::Avalonia.CornerRadius(10);
                 pointerOver.Bind(global::Avalonia.Controls.Border.BackgroundProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty));
@@ -287,8 +287,8 @@ namespace CompiledAvaloniaXaml
                 presenter.Name = "PART_TextPresenter";
                 ns.Register("PART_TextPresenter", presenter);
 
-                // The focus underline: 001 animates its Width on :focus, the palettes set its
-                // BorderBrush. Unfocused and without a palette it has no brush and shows nothing.
+                // The focus underline: the base styles animate its Width on :focus, the palettes set
+                // its BorderBrush. Unfocused and without a palette it has no brush and shows nothing.
                 var fborder = new global::Avalonia.Controls.Border();
                 fborder.BorderThickness = global::Avalonia.Thickness.Parse("0,0,0,2");
                 fborder.VerticalAlignment = global::Avalonia.Layout.VerticalAlignment.Bottom;
@@ -317,7 +317,7 @@ namespace CompiledAvaloniaXaml
                 panel.Children.Add(track);
 
                 // The control sets its Width (or Height) while determinate; alignment and the
-                // indeterminate slide come from the 001 styles. Its Foreground must win over the
+                // indeterminate slide come from the base styles. Its Foreground must win over the
                 // palettes' Border colour, or the bar would not show its progress.
                 var indicator = new global::Avalonia.Controls.Border();
                 indicator.Bind(global::Avalonia.Controls.Border.BackgroundProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty));
