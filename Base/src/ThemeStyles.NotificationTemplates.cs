@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class StyleTemplates
         {
-            internal class NotificationStylesBuilder
+            internal class NotificationTemplateBuilder
             {
                 public static object Build(global::System.IServiceProvider serviceProvider)
                 {

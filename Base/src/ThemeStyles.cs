@@ -92,7 +92,7 @@ namespace CompiledAvaloniaXaml
             var notificationTemplate = new DataTemplate
             {
                 DataType = typeof(INotification),
-                Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(StyleTemplates.NotificationStylesBuilder.Build, context)
+                Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(StyleTemplates.NotificationTemplateBuilder.Build, context)
             };
             var textTemplate = new DataTemplate
             {

@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml
 {
     internal partial class ThemeStyles
     {
-        private class ScrollBarStyles
+        private class ScrollBarTemplates
         {
             public static object Build(IServiceProvider serviceProvider)
             {

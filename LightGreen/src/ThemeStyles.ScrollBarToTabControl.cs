@@ -80,10 +80,10 @@ namespace CompiledAvaloniaXaml
             setter.Property = TemplatedControl.TemplateProperty;
             var template = new ControlTemplate();
             context.PushParent(template);
-            // The template content is built by ScrollBarStyles.Build each time a matching
+            // The template content is built by ScrollBarTemplates.Build each time a matching
             // RepeatButton applies the template. Each track button therefore gets its own visual
             // tree, and the captured context supplies resources to every build.
-            template.Content = (Func<IServiceProvider, object>)XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new Func<IServiceProvider, object>(ScrollBarStyles.Build), context);
+            template.Content = (Func<IServiceProvider, object>)XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new Func<IServiceProvider, object>(ScrollBarTemplates.Build), context);
             context.PopParent();
             setter.Value = template;
             context.PopParent();
