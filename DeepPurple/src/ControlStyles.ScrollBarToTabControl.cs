@@ -7,16 +7,16 @@ namespace CompiledAvaloniaXaml {
         /// order, and the order matters (see the pressed rule). Every PushParent here is matched by
         /// a PopParent, so the parent stack is empty again when the method returns.
         /// </summary>
-        public static void PopulateScrollBarStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles _) {
+        public static void PopulateScrollBarStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles styles) {
             // The context carries the service provider, the resource singleton for this sheet and
             // the sheet's base URI. Markup extensions resolve through this context, so it must
             // exist before any setter value is produced.
             var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/ScrollBar.xaml");
             // Both roots point at the caller's Styles, so lookups made during population start
             // from the collection being filled.
-            __context.RootObject = _;
-            __context.IntermediateRoot = _;
-            var __root = _;
+            __context.RootObject = styles;
+            __context.IntermediateRoot = styles;
+            var __root = styles;
             {
                 var __parent0 = __root;
                 __context.PushParent (__parent0);
@@ -189,11 +189,11 @@ namespace CompiledAvaloniaXaml {
         /// Fills the given Styles with the Slider rules. It uses the same context and parent-stack
         /// discipline as the ScrollBar method.
         /// </summary>
-        public static void PopulateSliderStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles _) {
+        public static void PopulateSliderStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles styles) {
             var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/Slider.xaml");
-            __context.RootObject = _;
-            __context.IntermediateRoot = _;
-            var __root = _;
+            __context.RootObject = styles;
+            __context.IntermediateRoot = styles;
+            var __root = styles;
             {
                 var __parent0 = __root;
                 __context.PushParent (__parent0);
@@ -372,11 +372,11 @@ namespace CompiledAvaloniaXaml {
         /// Fills the given Styles with one TabControl rule. It uses the TabControl resource
         /// singleton and base URI.
         /// </summary>
-        public static void PopulateTabControlStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles _) {
+        public static void PopulateTabControlStyles(global::System.IServiceProvider sp, global::Avalonia.Styling.Styles styles) {
             var __context = new global::XamlIlContext.Context<global::Avalonia.Styling.Styles>(sp, new object[] { global::XamlIlXmlNamespaceInfoProvider.Singleton }, "avares://MaterialXamlToolKit.Avalonia.DeepPurple/TabControl.xaml");
-            __context.RootObject = _;
-            __context.IntermediateRoot = _;
-            var __root = _;
+            __context.RootObject = styles;
+            __context.IntermediateRoot = styles;
+            var __root = styles;
             {
                 var __parent0 = __root;
                 __context.PushParent (__parent0);
