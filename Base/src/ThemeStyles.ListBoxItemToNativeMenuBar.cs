@@ -4,12 +4,11 @@ namespace CompiledAvaloniaXaml {
     using Avalonia.Markup.Xaml.XamlIl.Runtime;
     #nullable disable
     internal partial class ThemeStyles {
-        /// <summary>Avalonia.Styling.Styles</summary>
-        public static void PopulateListBoxItemStyles(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Styles rootInstance) {
+        public static void PopulateListBoxItemStyles(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Styles rootInstance) {
             // The context carries the bindings singleton and the avares URI of ListBoxItem.xaml.
             // Deferred template builders use this context to resolve bindings and relative
             // resources, so the URI must name the file the styles came from.
-            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
+            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{
                 (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/ListBoxItem.xaml");
@@ -26,7 +25,6 @@ namespace CompiledAvaloniaXaml {
                 var __parentStyles = __that;
                 var @__parentStyles_Item0 = __parentStyles;
                 {
-                    var __type0 = typeof(global::Avalonia.Styling.Style);
                     var __new = new global::Avalonia.Styling.Style();
                     {
                         sp.PushParent(__new);
@@ -37,14 +35,12 @@ namespace CompiledAvaloniaXaml {
                         var @__Style_Setters = __Style.Setters;
                         {
                             {
-                                var __type2 = typeof(global::Avalonia.Styling.Setter);
                                 // "2 1" parses as horizontal then vertical: left and right 2, top
                                 // and bottom 1.
                                 global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("2 1")};
                                 @__Style_Setters.Add(__item3);
                             }
                             {
-                                var __type3 = typeof(global::Avalonia.Styling.Setter);
                                 var __newSetter = new global::Avalonia.Styling.Setter();
                                 {
                                     sp.PushParent(__newSetter);
@@ -60,7 +56,7 @@ namespace CompiledAvaloniaXaml {
                                         // time the template is applied. The template was pushed
                                         // just before, so the parent chain the builder sees
                                         // includes it.
-                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(ListBoxItemContentBuilder.Build, (IServiceProvider)sp);
+                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(ListBoxItemContentBuilder.Build, sp);
                                         sp.PopParent();
                                         __Setter.Value = __template;
                                     }
@@ -80,7 +76,6 @@ namespace CompiledAvaloniaXaml {
                     // Same selector as the first style. Both styles match every ListBoxItem and
                     // their setters add together, so the first gives padding and template and this
                     // one gives colours and border.
-                    var __type4 = typeof(global::Avalonia.Styling.Style);
                     var __new = new global::Avalonia.Styling.Style();
                     {
                         sp.PushParent(__new);
@@ -91,7 +86,6 @@ namespace CompiledAvaloniaXaml {
                         var @__Style_Setters = __Style.Setters;
                         {
                             {
-                                var __type6 = typeof(global::Avalonia.Styling.Setter);
                                 var __newSetter = new global::Avalonia.Styling.Setter();
                                 {
                                     sp.PushParent(__newSetter);
@@ -111,7 +105,6 @@ namespace CompiledAvaloniaXaml {
                                 @__Style_Setters.Add(__item7);
                             }
                             {
-                                var __type7 = typeof(global::Avalonia.Styling.Setter);
                                 var __newSetter = new global::Avalonia.Styling.Setter();
                                 {
                                     sp.PushParent(__newSetter);
@@ -128,7 +121,6 @@ namespace CompiledAvaloniaXaml {
                                 @__Style_Setters.Add(__item8);
                             }
                             {
-                                var __type8 = typeof(global::Avalonia.Styling.Setter);
                                 // A zero border width, so the transparent border brush draws
                                 // nothing and takes no space.
                                 global::Avalonia.Styling.SetterBase __item9 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("0")};
@@ -150,17 +142,15 @@ namespace CompiledAvaloniaXaml {
                             }
             sp.AvaloniaNameScope.Complete();
         }
-        /// <summary>Avalonia.Styling.Styles</summary>
-        public static global::Avalonia.Styling.Styles CreateListBoxItemStyles(global::System.IServiceProvider avaloniaTypeDescriptorContext) {
+        public static global::Avalonia.Styling.Styles CreateListBoxItemStyles(global::System.IServiceProvider serviceProvider) {
             // Create builds a fresh instance. Populate can also fill an instance the caller
             // already holds.
             var obj = new global::Avalonia.Styling.Styles();
-            PopulateListBoxItemStyles(avaloniaTypeDescriptorContext, obj);
+            PopulateListBoxItemStyles(serviceProvider, obj);
             return obj;
         }
-        /// <summary>Avalonia.Styling.Style</summary>
-        public static void PopulateMenuStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Style rootInstance) {
-            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
+        public static void PopulateMenuStyle(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Style rootInstance) {
+            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>(serviceProvider, new object[]{
                 (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/Menu.xaml");
@@ -175,24 +165,21 @@ namespace CompiledAvaloniaXaml {
             }
             var @__that_Setters = __that.Setters;
             {
-                var __type2 = typeof(global::Avalonia.Styling.Setter);
                 // The Menu template is also deferred. MenuContentBuilder.Build runs per Menu when
                 // the template is applied, not when the style loads.
-                global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuContentBuilder.Build, (IServiceProvider)sp)}};
+                global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuContentBuilder.Build, sp)}};
                 @__that_Setters.Add(__item3);
             }
             ;
         }
-        /// <summary>Avalonia.Styling.Style</summary>
-        public static global::Avalonia.Styling.Style CreateMenuStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext) {
+        public static global::Avalonia.Styling.Style CreateMenuStyle(global::System.IServiceProvider serviceProvider) {
             // A fresh Style that Populate then gives its selector and template setter.
             var obj = new global::Avalonia.Styling.Style();
-            PopulateMenuStyle(avaloniaTypeDescriptorContext, obj);
+            PopulateMenuStyle(serviceProvider, obj);
             return obj;
         }
-        /// <summary>Avalonia.Styling.Styles</summary>
-        public static void PopulateMenuItemStyles(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Styles rootInstance) {
-            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
+        public static void PopulateMenuItemStyles(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Styles rootInstance) {
+            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{
                 (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/MenuItem.xaml");
@@ -205,7 +192,6 @@ namespace CompiledAvaloniaXaml {
                 var __parentStyles = __that;
                 var @__parentStyles_Item0 = __parentStyles;
                 {
-                    var __type0 = typeof(global::Avalonia.Styling.Style);
                     var __new = new global::Avalonia.Styling.Style();
                     {
                         sp.PushParent(__new);
@@ -216,21 +202,18 @@ namespace CompiledAvaloniaXaml {
                         var @__Style_Setters = __Style.Setters;
                         {
                             {
-                                var __type2 = typeof(global::Avalonia.Styling.Setter);
                                 // A uniform 1 on all four sides. The border brush is not set in
                                 // these styles.
                                 global::Avalonia.Styling.SetterBase __item3 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty, Value = global::Avalonia.Thickness.Parse("1")};
                                 @__Style_Setters.Add(__item3);
                             }
                             {
-                                var __type3 = typeof(global::Avalonia.Styling.Setter);
                                 // "6 0" gives 6 left and right and 0 top and bottom, so item
                                 // height comes only from the template content.
                                 global::Avalonia.Styling.SetterBase __item4 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
                                 @__Style_Setters.Add(__item4);
                             }
                             {
-                                var __type4 = typeof(global::Avalonia.Styling.Setter);
                                 var __newSetter = new global::Avalonia.Styling.Setter();
                                 {
                                     sp.PushParent(__newSetter);
@@ -241,7 +224,7 @@ namespace CompiledAvaloniaXaml {
                                     {
                                         var __template = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate();
                                         sp.PushParent(__template);
-                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemContentBuilder.Build, (IServiceProvider)sp);
+                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemContentBuilder.Build, sp);
                                         sp.PopParent();
                                         __Setter.Value = __template;
                                     }
@@ -259,7 +242,6 @@ namespace CompiledAvaloniaXaml {
                     }
                 }
                 {
-                    var __type5 = typeof(global::Avalonia.Styling.Style);
                     var __new = new global::Avalonia.Styling.Style();
                     {
                         sp.PushParent(__new);
@@ -273,7 +255,6 @@ namespace CompiledAvaloniaXaml {
                         }
                         var @__Style_Setters = __Style.Setters;
                         {
-                            var __type7 = typeof(global::Avalonia.Styling.Setter);
                             var __newSetter = new global::Avalonia.Styling.Setter();
                             {
                                 sp.PushParent(__newSetter);
@@ -284,7 +265,7 @@ namespace CompiledAvaloniaXaml {
                                 {
                                     var __template = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate();
                                     sp.PushParent(__template);
-                                    __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemSeparatorBuilder.Build, (IServiceProvider)sp);
+                                    __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemSeparatorBuilder.Build, sp);
                                     sp.PopParent();
                                     __Setter.Value = __template;
                                 }
@@ -298,7 +279,6 @@ namespace CompiledAvaloniaXaml {
                     }
                 }
                 {
-                    var __type8 = typeof(global::Avalonia.Styling.Style);
                     var __new = new global::Avalonia.Styling.Style();
                     {
                         sp.PushParent(__new);
@@ -313,14 +293,12 @@ namespace CompiledAvaloniaXaml {
                         var @__Style_Setters = __Style.Setters;
                         {
                             {
-                                var __type10 = typeof(global::Avalonia.Styling.Setter);
                                 // Top-level items repeat the same "6 0" padding, because this
                                 // style also replaces the template.
                                 global::Avalonia.Styling.SetterBase __item11 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, Value = global::Avalonia.Thickness.Parse("6 0")};
                                 @__Style_Setters.Add(__item11);
                             }
                             {
-                                var __type11 = typeof(global::Avalonia.Styling.Setter);
                                 var __newSetter = new global::Avalonia.Styling.Setter();
                                 {
                                     sp.PushParent(__newSetter);
@@ -333,7 +311,7 @@ namespace CompiledAvaloniaXaml {
                                         sp.PushParent(__template);
                                         // Top-level items get the submenu builder, while nested
                                         // items use MenuItemContentBuilder from the first style.
-                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemSubmenuBuilder.Build, (IServiceProvider)sp);
+                                        __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(MenuItemSubmenuBuilder.Build, sp);
                                         sp.PopParent();
                                         __Setter.Value = __template;
                                     }
@@ -348,7 +326,6 @@ namespace CompiledAvaloniaXaml {
                     }
                 }
                 {
-                    var __type12 = typeof(global::Avalonia.Styling.Style);
                     // Hides the Path named rightArrow inside the template of a MenuItem that has
                     // the :empty pseudo-class. The selector reaches into the applied template, so
                     // it has no effect until that template is built, and none at all if the
@@ -357,7 +334,6 @@ namespace CompiledAvaloniaXaml {
                     {
                         var @__Style_Setters = __new.Setters;
                         {
-                            var __type14 = typeof(global::Avalonia.Styling.Setter);
                             // Only visibility changes, so the arrow keeps its place in the
                             // template and shows again when the item stops being :empty.
                             global::Avalonia.Styling.SetterBase __item15 = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Visual.IsVisibleProperty, Value = false};
@@ -379,15 +355,13 @@ namespace CompiledAvaloniaXaml {
                             }
             sp.AvaloniaNameScope.Complete();
         }
-        /// <summary>Avalonia.Styling.Styles</summary>
-        public static global::Avalonia.Styling.Styles CreateMenuItemStyles(global::System.IServiceProvider avaloniaTypeDescriptorContext) {
+        public static global::Avalonia.Styling.Styles CreateMenuItemStyles(global::System.IServiceProvider serviceProvider) {
             var obj = new global::Avalonia.Styling.Styles();
-            PopulateMenuItemStyles(avaloniaTypeDescriptorContext, obj);
+            PopulateMenuItemStyles(serviceProvider, obj);
             return obj;
         }
-        /// <summary>Avalonia.Styling.Style</summary>
-        public static void PopulateNativeMenuBarStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext, global::Avalonia.Styling.Style rootInstance) {
-            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>((global::System.IServiceProvider)avaloniaTypeDescriptorContext, new object[]{
+        public static void PopulateNativeMenuBarStyle(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Style rootInstance) {
+            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>(serviceProvider, new object[]{
                 (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/NativeMenuBar.xaml");
@@ -404,13 +378,11 @@ namespace CompiledAvaloniaXaml {
                 // The converter added next is stored in this style's resources under a fixed key,
                 // so the deferred NativeMenuBar template can look it up by that key when it is
                 // applied.
-                var @__thatStyle_Resources = __thatStyle.Resources;
                 {
                     (__that.Resources as global::Avalonia.Controls.IResourceDictionary)?.Add((object)"AvaloniaThemesDefaultNativeMenuBarInverseBooleanValueConverter", global::Avalonia.Data.Converters.BoolConverters.Not);
                 }
                 var @__thatStyle_Setters = __thatStyle.Setters;
                 {
-                    var __type1 = typeof(global::Avalonia.Styling.Setter);
                     var __new = new global::Avalonia.Styling.Setter();
                     {
                         sp.PushParent(__new);
@@ -423,7 +395,7 @@ namespace CompiledAvaloniaXaml {
                             sp.PushParent(__template);
                             // NativeMenuBarContentBuilder.Build runs later, once per NativeMenuBar
                             // whose template is applied, with the context captured here.
-                            __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(NativeMenuBarContentBuilder.Build, (IServiceProvider)sp);
+                            __template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(NativeMenuBarContentBuilder.Build, sp);
                             sp.PopParent();
                             __Setter.Value = __template;
                         }
@@ -436,10 +408,9 @@ namespace CompiledAvaloniaXaml {
             }
             ;
         }
-        /// <summary>Avalonia.Styling.Style</summary>
-        public static global::Avalonia.Styling.Style CreateNativeMenuBarStyle(global::System.IServiceProvider avaloniaTypeDescriptorContext) {
+        public static global::Avalonia.Styling.Style CreateNativeMenuBarStyle(global::System.IServiceProvider serviceProvider) {
             var obj = new global::Avalonia.Styling.Style();
-            PopulateNativeMenuBarStyle(avaloniaTypeDescriptorContext, obj);
+            PopulateNativeMenuBarStyle(serviceProvider, obj);
             return obj;
         }
     }
