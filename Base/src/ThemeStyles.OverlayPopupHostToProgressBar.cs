@@ -30,7 +30,7 @@ namespace CompiledAvaloniaXaml
 			// template gets its own visual tree from OverlayPopupHostTemplate.Build, which runs
 			// with this context.
 			Avalonia.Styling.SetterBase templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
-				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(OverlayPopupHostTemplate.Build, (System.IServiceProvider)context)}
+				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(OverlayPopupHostTemplate.Build, context)}
 			};
 			style.Setters.Add(templateSetter);
 			// This pop balances the push of the style, leaving the parent stack empty.
@@ -68,7 +68,7 @@ namespace CompiledAvaloniaXaml
 			context.PopParent();
 			style.Setters.Add(backgroundSetter);
 			Avalonia.Styling.SetterBase templateSetter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
-				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(PopupRootTemplate.Build, (System.IServiceProvider)context)}
+				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(PopupRootTemplate.Build, context)}
 			};
 			style.Setters.Add(templateSetter);
 			context.PopParent();
@@ -92,10 +92,10 @@ namespace CompiledAvaloniaXaml
 			// they set the same property with equal specificity.
 			Avalonia.Styling.Style progressBarStyle = new Avalonia.Styling.Style{Selector = Avalonia.Styling.Selectors.OfType(null, typeof(Avalonia.Controls.ProgressBar))};
 			Avalonia.Styling.SetterBase setter = new Avalonia.Styling.Setter{Property = Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty,
-				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = (System.Func<System.IServiceProvider, System.Object>)Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(ProgressBarTemplate.Build, (System.IServiceProvider)context)}
+				Value = new Avalonia.Markup.Xaml.Templates.ControlTemplate{Content = Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(ProgressBarTemplate.Build, context)}
 			};
 			progressBarStyle.Setters.Add(setter);
-			styles.Add((Avalonia.Styling.IStyle)(progressBarStyle));
+			styles.Add(progressBarStyle);
 
 			// Left alignment lets the indicator's width show how far the bar has filled from the
 			// left edge. It stretches vertically to fill the track's height.
@@ -108,7 +108,7 @@ namespace CompiledAvaloniaXaml
 				Value = Avalonia.Layout.VerticalAlignment.Stretch
 			};
 			horizontalIndicatorStyle.Setters.Add(setter);
-			styles.Add((Avalonia.Styling.IStyle)(horizontalIndicatorStyle));
+			styles.Add(horizontalIndicatorStyle);
 
 			// Bottom alignment makes a vertical bar fill upward from the bottom edge. It stretches
 			// horizontally to fill the track's width.
@@ -121,7 +121,7 @@ namespace CompiledAvaloniaXaml
 				Value = Avalonia.Layout.VerticalAlignment.Bottom
 			};
 			verticalIndicatorStyle.Setters.Add(setter);
-			styles.Add((Avalonia.Styling.IStyle)(verticalIndicatorStyle));
+			styles.Add(verticalIndicatorStyle);
 
 			Avalonia.Styling.Style horizontalStyle = new Avalonia.Styling.Style{Selector = Avalonia.Styling.Selectors.Class(Avalonia.Styling.Selectors.OfType(null, typeof(Avalonia.Controls.ProgressBar)), ":horizontal")};
 			// The minimum size is 200 along the bar's axis and 14 across it. The vertical style
@@ -134,7 +134,7 @@ namespace CompiledAvaloniaXaml
 				Value = 14d
 			};
 			horizontalStyle.Setters.Add(setter);
-			styles.Add((Avalonia.Styling.IStyle)(horizontalStyle));
+			styles.Add(horizontalStyle);
 
 			Avalonia.Styling.Style verticalStyle = new Avalonia.Styling.Style{Selector = Avalonia.Styling.Selectors.Class(Avalonia.Styling.Selectors.OfType(null, typeof(Avalonia.Controls.ProgressBar)), ":vertical")};
 			setter = new Avalonia.Styling.Setter{Property = Avalonia.Layout.Layoutable.MinWidthProperty,
@@ -145,7 +145,7 @@ namespace CompiledAvaloniaXaml
 				Value = 200d
 			};
 			verticalStyle.Setters.Add(setter);
-			styles.Add((Avalonia.Styling.IStyle)(verticalStyle));
+			styles.Add(verticalStyle);
 
 			// The selector is assigned after the style is pushed as parent, so the animation and
 			// its bindings are built with this style on the parent stack.
@@ -159,7 +159,7 @@ namespace CompiledAvaloniaXaml
 			// The invariant culture makes "0:0:3" always parse as three seconds, whatever the UI
 			// culture. With an infinite iteration count, the slide repeats for as long as the
 			// selector matches.
-			horizontalAnimation.Duration = System.TimeSpan.Parse("0:0:3", (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture);
+			horizontalAnimation.Duration = System.TimeSpan.Parse("0:0:3", System.Globalization.CultureInfo.InvariantCulture);
 			horizontalAnimation.IterationCount = Avalonia.Animation.IterationCount.Parse("Infinite");
 			horizontalAnimation.Easing = Avalonia.Animation.Easings.Easing.Parse("LinearEasing");
 
@@ -223,14 +223,14 @@ namespace CompiledAvaloniaXaml
 			// Avalonia 11 sizes the indicator only while determinate.
 			horizontalIndeterminateStyle.Setters.Add(new Avalonia.Styling.Setter(Avalonia.Layout.Layoutable.MinWidthProperty, new Avalonia.Data.Binding("TemplateSettings.ContainerWidth") { RelativeSource = new Avalonia.Data.RelativeSource(Avalonia.Data.RelativeSourceMode.TemplatedParent) }));
 			context.PopParent();
-			styles.Add((Avalonia.Styling.IStyle)(horizontalIndeterminateStyle));
+			styles.Add(horizontalIndeterminateStyle);
 
 			Avalonia.Styling.Style verticalIndeterminateStyle = new Avalonia.Styling.Style();
 			context.PushParent(verticalIndeterminateStyle);
 			verticalIndeterminateStyle.Selector = Avalonia.Styling.Selectors.Name(Avalonia.Styling.Selectors.OfType(Avalonia.Styling.Selectors.Template(Avalonia.Styling.Selectors.Class(Avalonia.Styling.Selectors.Class(Avalonia.Styling.Selectors.OfType(null, typeof(Avalonia.Controls.ProgressBar)), ":vertical"), ":indeterminate")), typeof(Avalonia.Controls.Border)), "PART_Indicator");
 			Avalonia.Animation.Animation verticalAnimation = new Avalonia.Animation.Animation();
 			context.PushParent(verticalAnimation);
-			verticalAnimation.Duration = System.TimeSpan.Parse("0:0:3", (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture);
+			verticalAnimation.Duration = System.TimeSpan.Parse("0:0:3", System.Globalization.CultureInfo.InvariantCulture);
 			verticalAnimation.IterationCount = Avalonia.Animation.IterationCount.Parse("Infinite");
 			verticalAnimation.Easing = Avalonia.Animation.Easings.Easing.Parse("LinearEasing");
 
@@ -285,7 +285,7 @@ namespace CompiledAvaloniaXaml
 			verticalIndeterminateStyle.Animations.Add(verticalAnimation);
 			verticalIndeterminateStyle.Setters.Add(new Avalonia.Styling.Setter(Avalonia.Layout.Layoutable.MinHeightProperty, new Avalonia.Data.Binding("TemplateSettings.ContainerWidth") { RelativeSource = new Avalonia.Data.RelativeSource(Avalonia.Data.RelativeSourceMode.TemplatedParent) }));
 			context.PopParent();
-			styles.Add((Avalonia.Styling.IStyle)(verticalIndeterminateStyle));
+			styles.Add(verticalIndeterminateStyle);
 			// This pop matches the push of the root collection. Every PushParent in this method
 			// has one PopParent, so the parent stack is empty again before the name scope is
 			// completed.
