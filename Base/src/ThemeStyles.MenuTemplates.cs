@@ -47,8 +47,8 @@ namespace CompiledAvaloniaXaml
                 var iconPresenter = new global::Avalonia.Controls.Presenters.ContentPresenter();
                 iconPresenter.Name = "PART_IconPresenter";
                 ns.Register("PART_IconPresenter", iconPresenter);
-                iconPresenter.Width = (double)16;
-                iconPresenter.Height = (double)16;
+                iconPresenter.Width = 16;
+                iconPresenter.Height = 16;
                 iconPresenter.Margin = global::Avalonia.Thickness.Parse("3");
                 iconPresenter.Bind(global::Avalonia.Controls.Presenters.ContentPresenter.ContentProperty, (global::Avalonia.Data.IBinding)new global::Avalonia.Data.TemplateBinding(global::Avalonia.Controls.MenuItem.IconProperty));
                 grid.Children.Add(iconPresenter);

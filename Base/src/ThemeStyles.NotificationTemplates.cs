@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
                 public static object Build(global::System.IServiceProvider serviceProvider)
                 {
                     var parentStackPanel = new global::Avalonia.Controls.StackPanel();
-                    parentStackPanel.Spacing = (double)8;
+                    parentStackPanel.Spacing = 8;
                     parentStackPanel.Margin = global::Avalonia.Thickness.Parse("12");
 
                     var titleTextBlock = new global::Avalonia.Controls.TextBlock();
@@ -23,7 +23,7 @@ namespace CompiledAvaloniaXaml
                     parentStackPanel.Children.Add(textBlock);
                     // Wrapped text is capped at 80 px, so a long message is cut off instead of
                     // growing the notification.
-                    textBlock.MaxHeight = (double)80;
+                    textBlock.MaxHeight = 80;
                     global::Avalonia.AvaloniaObjectExtensions.Bind(textBlock, global::Avalonia.Controls.TextBlock.TextProperty, new global::Avalonia.Data.Binding("Message"), null);
                     textBlock.TextWrapping = global::Avalonia.Media.TextWrapping.Wrap;
                     // Thickness order is left, top, right, bottom. Only the right side gets 12, so

@@ -113,8 +113,8 @@ namespace CompiledAvaloniaXaml
             {
                 Selector = Selectors.Name(Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType(null, typeof(RadioButton)), ":checked")), typeof(Ellipse)), "checkMark")
             };
-            // Over 0.3 s the mark goes from hidden at 0% to visible at 100%. The plain setter on
-            // line 108 keeps it visible after the animation ends.
+            // Over 0.3 s the mark goes from hidden at 0% to visible at 100%. The plain setter after
+            // the animation keeps it visible once the animation ends.
             var checkMarkAnimation = new Animation() { Duration = TimeSpan.Parse("0:0:0.3", CultureInfo.InvariantCulture) };
             var checkMarkStartFrame = new KeyFrame() { Cue = Cue.Parse("0%", CultureInfo.InvariantCulture) };
             checkMarkStartFrame.Setters.Add(new Setter() { Property = Visual.IsVisibleProperty, Value = false });

@@ -103,8 +103,7 @@ namespace CompiledAvaloniaXaml
             context.PopParent();
             styles.Add(focusStyle);
 
-            // This style and the two overlay styles need no markup extension, so they are never
-            // pushed onto the context.
+            // This style needs no markup extension, so it is never pushed onto the context.
             var cursorStyle = new Style { Selector = Selectors.OfType(null, typeof(TextBox)) };
             cursorStyle.Setters.Add(new Setter(InputElement.CursorProperty, Cursor.Parse("IBeam")));
             styles.Add(cursorStyle);
