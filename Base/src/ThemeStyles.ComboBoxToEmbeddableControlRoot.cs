@@ -60,7 +60,7 @@ namespace CompiledAvaloniaXaml
                         // A dynamic resource keeps the value tied to the key ThemeBorderMidBrush
                         // rather than copying a value now. The brush follows whatever that key
                         // resolves to where the control lives, including later changes to it.
-                        var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderMidBrush")).ProvideValue(context1);
+                        var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderMidBrush").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj9.Value = prop3;
                         context1.PopParent();
@@ -77,7 +77,7 @@ namespace CompiledAvaloniaXaml
                         obj12.Property = prop5;
                         var obj13 = (global::Avalonia.Styling.Setter)obj12;
                         context1.ProvideTargetProperty = "Value";
-                        var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderThickness")).ProvideValue(context1);
+                        var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderThickness").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj13.Value = prop6;
                         context1.PopParent();
@@ -105,7 +105,7 @@ namespace CompiledAvaloniaXaml
                             // own freshly built tree. context1 is captured for those later builds,
                             // so lookups made inside the template still go through this context
                             // after the method has returned.
-                            obj20.Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ComboBoxTemplateBuilder.Build), context1);
+                            obj20.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ComboBoxTemplateBuilder.Build), context1);
                             context1.PopParent();
                         }
                         obj18.Value = obj19;
@@ -168,7 +168,7 @@ namespace CompiledAvaloniaXaml
                     obj7.Setters.Add(prop3);
                     var obj8 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                     {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
-                    {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ComboBoxItemTemplateBuilder.Build), context1)}};
+                    {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ComboBoxItemTemplateBuilder.Build), context1)}};
                     var obj9 = (global::Avalonia.Styling.Style)obj4;
                     obj9.Setters.Add(obj8);
                 }
@@ -205,7 +205,7 @@ namespace CompiledAvaloniaXaml
                 obj1.Selector = prop1;
                 var prop2 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
-                {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContentControlTemplateBuilder.Build), context1)}};
+                {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContentControlTemplateBuilder.Build), context1)}};
                 obj1.Setters.Add(prop2);
             }
         }
@@ -239,7 +239,7 @@ namespace CompiledAvaloniaXaml
                     obj5.Property = prop2;
                     var obj6 = (global::Avalonia.Styling.Setter)obj5;
                     context1.ProvideTargetProperty = "Value";
-                    var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderMidBrush")).ProvideValue(context1);
+                    var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderMidBrush").ProvideValue(context1);
                     context1.ProvideTargetProperty = null;
                     obj6.Value = prop3;
                     context1.PopParent();
@@ -265,7 +265,7 @@ namespace CompiledAvaloniaXaml
                     obj10.Property = prop7;
                     var obj11 = (global::Avalonia.Styling.Setter)obj10;
                     context1.ProvideTargetProperty = "Value";
-                    var prop8 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"FontSizeNormal")).ProvideValue(context1);
+                    var prop8 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"FontSizeNormal").ProvideValue(context1);
                     context1.ProvideTargetProperty = null;
                     obj11.Value = prop8;
                     context1.PopParent();
@@ -278,7 +278,7 @@ namespace CompiledAvaloniaXaml
                 obj12.Setters.Add(prop10);
                 var prop11 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
-                {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContextMenuTemplateBuilder.Build), context1)}};
+                {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(ContextMenuTemplateBuilder.Build), context1)}};
                 var obj13 = (global::Avalonia.Styling.Style)obj2;
                 obj13.Setters.Add(prop11);
                 context1.PopParent();
@@ -317,7 +317,7 @@ namespace CompiledAvaloniaXaml
                     {
                         var obj9 = (global::Avalonia.Markup.Xaml.Templates.ControlTemplate)obj8;
                         context1.PushParent(obj9);
-                        obj9.Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DataValidationErrorsTemplateBuilder.Build), context1);
+                        obj9.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DataValidationErrorsTemplateBuilder.Build), context1);
                         context1.PopParent();
                     }
                     obj7.Value = obj8;
@@ -339,7 +339,7 @@ namespace CompiledAvaloniaXaml
                     {
                         var obj15 = (global::Avalonia.Markup.Xaml.Templates.DataTemplate)obj14;
                         context1.PushParent(obj15);
-                        obj15.Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DataValidationErrorDataTemplateBuilder.Build), context1);
+                        obj15.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DataValidationErrorDataTemplateBuilder.Build), context1);
                         context1.PopParent();
                     }
                     obj13.Value = obj14;
@@ -386,7 +386,7 @@ namespace CompiledAvaloniaXaml
                         obj9.Property = prop2;
                         var obj10 = (global::Avalonia.Styling.Setter)obj9;
                         context1.ProvideTargetProperty = "Value";
-                        var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBackgroundBrush")).ProvideValue(context1);
+                        var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBackgroundBrush").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj10.Value = prop3;
                         context1.PopParent();
@@ -402,7 +402,7 @@ namespace CompiledAvaloniaXaml
                         obj13.Property = prop5;
                         var obj14 = (global::Avalonia.Styling.Setter)obj13;
                         context1.ProvideTargetProperty = "Value";
-                        var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderMidBrush")).ProvideValue(context1);
+                        var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderMidBrush").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj14.Value = prop6;
                         context1.PopParent();
@@ -418,7 +418,7 @@ namespace CompiledAvaloniaXaml
                         obj17.Property = prop8;
                         var obj18 = (global::Avalonia.Styling.Setter)obj17;
                         context1.ProvideTargetProperty = "Value";
-                        var prop9 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderThickness")).ProvideValue(context1);
+                        var prop9 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderThickness").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj18.Value = prop9;
                         context1.PopParent();
@@ -441,7 +441,7 @@ namespace CompiledAvaloniaXaml
                         {
                             var obj25 = (global::Avalonia.Markup.Xaml.Templates.ControlTemplate)obj24;
                             context1.PushParent(obj25);
-                            obj25.Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DatePickerTemplateBuilder.Build), context1);
+                            obj25.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(DatePickerTemplateBuilder.Build), context1);
                             context1.PopParent();
                         }
                         obj23.Value = obj24;
@@ -476,7 +476,7 @@ namespace CompiledAvaloniaXaml
                         context1.ProvideTargetProperty = "Value";
                         // While focused, the inner TextBox uses ThemeBorderHighBrush, a different
                         // key from the ThemeBorderMidBrush the base style gives the DatePicker.
-                        var prop17 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBorderHighBrush")).ProvideValue(context1);
+                        var prop17 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBorderHighBrush").ProvideValue(context1);
                         context1.ProvideTargetProperty = null;
                         obj31.Value = prop17;
                         context1.PopParent();
@@ -528,7 +528,7 @@ namespace CompiledAvaloniaXaml
                     obj6.Property = prop2;
                     var obj7 = (global::Avalonia.Styling.Setter)obj6;
                     context1.ProvideTargetProperty = "Value";
-                    var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"ThemeBackgroundBrush")).ProvideValue(context1);
+                    var prop3 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"ThemeBackgroundBrush").ProvideValue(context1);
                     context1.ProvideTargetProperty = null;
                     obj7.Value = prop3;
                     context1.PopParent();
@@ -546,7 +546,7 @@ namespace CompiledAvaloniaXaml
                     obj10.Property = prop5;
                     var obj11 = (global::Avalonia.Styling.Setter)obj10;
                     context1.ProvideTargetProperty = "Value";
-                    var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((global::System.Object)(@"FontSizeNormal")).ProvideValue(context1);
+                    var prop6 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(@"FontSizeNormal").ProvideValue(context1);
                     context1.ProvideTargetProperty = null;
                     obj11.Value = prop6;
                     context1.PopParent();
@@ -555,7 +555,7 @@ namespace CompiledAvaloniaXaml
                 obj8.Setters.Add(prop7);
                 var prop8 = (global::Avalonia.Styling.SetterBase)new global::Avalonia.Styling.Setter()
                 {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate()
-                {Content = (global::System.Func<global::System.IServiceProvider, global::System.Object>)global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(EmbeddableControlRootTemplateBuilder.Build), context1)}};
+                {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, global::System.Object>(EmbeddableControlRootTemplateBuilder.Build), context1)}};
                 var obj12 = (global::Avalonia.Styling.Style)obj2;
                 obj12.Setters.Add(prop8);
                 context1.PopParent();

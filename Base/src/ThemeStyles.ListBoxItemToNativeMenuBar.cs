@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml {
             // Deferred template builders use this context to resolve bindings and relative
             // resources, so the URI must name the file the styles came from.
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{
-                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
+                global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/ListBoxItem.xaml");
             // Root and intermediate root are set before any parent is pushed, so the deferred
@@ -97,7 +97,7 @@ namespace CompiledAvaloniaXaml {
                                         // The brush is parsed from its name with the invariant
                                         // culture, so the result never depends on the user's
                                         // culture settings.
-                                        __Setter.Value = (global::Avalonia.Media.IBrush)new global::Avalonia.Media.BrushConverter().ConvertFrom((global::System.ComponentModel.ITypeDescriptorContext)sp, global::System.Globalization.CultureInfo.InvariantCulture, (object)"Transparent");
+                                        __Setter.Value = (global::Avalonia.Media.IBrush)new global::Avalonia.Media.BrushConverter().ConvertFrom(sp, global::System.Globalization.CultureInfo.InvariantCulture, "Transparent");
                                     }
                                     sp.PopParent();
                                 }
@@ -113,7 +113,7 @@ namespace CompiledAvaloniaXaml {
                                         __Setter.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderBrushProperty;
                                     }
                                     {
-                                        __Setter.Value = (global::Avalonia.Media.IBrush)new global::Avalonia.Media.BrushConverter().ConvertFrom((global::System.ComponentModel.ITypeDescriptorContext)sp, global::System.Globalization.CultureInfo.InvariantCulture, (object)"Transparent");
+                                        __Setter.Value = (global::Avalonia.Media.IBrush)new global::Avalonia.Media.BrushConverter().ConvertFrom(sp, global::System.Globalization.CultureInfo.InvariantCulture, "Transparent");
                                     }
                                     sp.PopParent();
                                 }
@@ -151,7 +151,7 @@ namespace CompiledAvaloniaXaml {
         }
         public static void PopulateMenuStyle(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Style rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>(serviceProvider, new object[]{
-                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
+                global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/Menu.xaml");
             sp.RootObject = rootInstance;
@@ -180,7 +180,7 @@ namespace CompiledAvaloniaXaml {
         }
         public static void PopulateMenuItemStyles(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Styles rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{
-                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
+                global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/MenuItem.xaml");
             sp.RootObject = rootInstance;
@@ -342,7 +342,7 @@ namespace CompiledAvaloniaXaml {
                     }
                     // This style has no setter that needs the parent stack, so it is added without
                     // a push or pop.
-                    @__parentStyles_Item0.Add((global::Avalonia.Styling.IStyle)__new);
+                    @__parentStyles_Item0.Add(__new);
                 }
                 // This closes the push of the root Styles. After it the parent stack is back to
                 // empty.
@@ -362,7 +362,7 @@ namespace CompiledAvaloniaXaml {
         }
         public static void PopulateNativeMenuBarStyle(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Style rootInstance) {
             var sp = new XamlIlContext.Context<global::Avalonia.Styling.Style>(serviceProvider, new object[]{
-                (object)global::XamlIlXmlNamespaceInfoProvider.Singleton
+                global::XamlIlXmlNamespaceInfoProvider.Singleton
             }
             , @"avares://MaterialXamlToolKit.Avalonia/NativeMenuBar.xaml");
             sp.RootObject = rootInstance;
@@ -379,7 +379,7 @@ namespace CompiledAvaloniaXaml {
                 // so the deferred NativeMenuBar template can look it up by that key when it is
                 // applied.
                 {
-                    (__that.Resources as global::Avalonia.Controls.IResourceDictionary)?.Add((object)"AvaloniaThemesDefaultNativeMenuBarInverseBooleanValueConverter", global::Avalonia.Data.Converters.BoolConverters.Not);
+                    (__that.Resources as global::Avalonia.Controls.IResourceDictionary)?.Add("AvaloniaThemesDefaultNativeMenuBarInverseBooleanValueConverter", global::Avalonia.Data.Converters.BoolConverters.Not);
                 }
                 var @__thatStyle_Setters = __thatStyle.Setters;
                 {

@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml {
             };
             // This hides the submenu arrow when a MenuItem has the :empty pseudo-class. The
             // rightArrow fill style above still applies but has no visible effect.
-            emptyArrow.Setters.Add(new Setter{Property = Visual.IsVisibleProperty, Value = (object)false});
+            emptyArrow.Setters.Add(new Setter{Property = Visual.IsVisibleProperty, Value = false});
             ob.Add(emptyArrow);
 
             // This style is added last, so its opacity applies on top of the hover and selection

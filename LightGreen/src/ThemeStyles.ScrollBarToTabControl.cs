@@ -83,7 +83,7 @@ namespace CompiledAvaloniaXaml
             // The template content is built by ScrollBarTemplates.Build each time a matching
             // RepeatButton applies the template. Each track button therefore gets its own visual
             // tree, and the captured context supplies resources to every build.
-            template.Content = (Func<IServiceProvider, object>)XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new Func<IServiceProvider, object>(ScrollBarTemplates.Build), context);
+            template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new Func<IServiceProvider, object>(ScrollBarTemplates.Build), context);
             context.PopParent();
             setter.Value = template;
             context.PopParent();
